@@ -1,0 +1,68 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class RealPhoto : MonoBehaviour {
+    public RawImage rawimage0, rawimage1;
+    public GameObject cam0, cam1;
+    private WebCamDevice[] devices;    
+	private WebCamTexture webcamTexture;
+    public int cameraCode;
+    bool backCam;
+
+    /// <summary>
+    /// Starts the camera chosen by cameraCode each time the object becomes active, and OnDisable
+    /// stops it.
+    /// </summary>
+    void OnEnable() {
+        StartRealPhoto();
+    }
+
+    void Update() {
+        
+    }
+
+    /// <summary>
+    /// cameraCode 1 uses device index 1 and shows it in rawimage1; any other value uses index 0 and
+    /// rawimage0. A device with a single camera makes index 1 throw.
+    /// </summary>
+    void StartRealPhoto() {
+        if(cameraCode == 1) {
+            devices = WebCamTexture.devices;
+            webcamTexture = new WebCamTexture(devices[1].name);
+            rawimage1.texture = webcamTexture;
+            webcamTexture.Play();
+        }
+        else {
+            devices = WebCamTexture.devices;
+            webcamTexture = new WebCamTexture(devices[0].name);
+            rawimage0.texture = webcamTexture;
+            webcamTexture.Play();
+        }
+    }
+
+    void OnDisable() {
+        webcamTexture.Stop();
+    }
+
+    public void SwitchCam() {
+        if(!backCam) {
+            cameraCode = 0;
+            // Each switch creates a new WebCamTexture without stopping the previous one, which is
+            // left playing; only the latest one is stopped in OnDisable.
+            StartRealPhoto();
+
+            cam1.SetActive(false);
+            cam0.SetActive(true);
+        }
+        else {
+            cameraCode = 1;
+            StartRealPhoto();
+
+            cam1.SetActive(true);
+            cam0.SetActive(false);
+        }
+        // backCam starts false, so the first press selects device 0 and the next press selects
+        // device 1.
+        backCam = !backCam;
+    }
+}
