@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using UnityEngine.Advertisements;
 using UnityEngine;
 using UnityEngine.UI;
-using Stores;
 
 public class GameScript : MonoBehaviour
 {

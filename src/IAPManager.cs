@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.Purchasing;
-using Stores;
 using UnityEngine.UI;
 
 public class IAPManager : MonoBehaviour, IStoreListener
