@@ -288,9 +288,10 @@ namespace UnityEngine
 		public Component GetComponent(Type type) => components.FirstOrDefault(type.IsInstanceOfType);
 		public T[] GetComponents<T>() where T : class => components.OfType<T>().ToArray();
 
-		public T AddComponent<T>() where T : Component, new()
+		public T AddComponent<T>() where T : Component, new() => (T)AddComponent(typeof(T));
+		public Component AddComponent(Type type)
 		{
-			T c = new T();
+			var c = (Component)Activator.CreateInstance(type);
 			c.gameObject = this;
 			components.Add(c);
 			Engine.ComponentAdded(c);
@@ -599,6 +600,7 @@ namespace UnityEngine
 			foreach (GameObject g in objects.ToList()) if (g.transform.parent == null) DestroyNow(g);
 			objects.Clear(); timers.Clear(); coroutines.Clear(); destroyAt.Clear(); touching.Clear();
 			SceneName = name;
+			QuitRequested = false;
 			Console.WriteLine("[scene] " + name);
 			using (Deferred()) builders[name]();
 		}
