@@ -221,7 +221,8 @@ public static class Scenes
 		GameObject purchaseWindow = Obj("PurchaseWindow", active: false);
 		GameObject failedToPurchase = Obj("FailedToPurchase", active: false);
 		GameObject leaderboard = Obj("LeaderboardWindow", active: false);
-		GameObject specCode = Obj("SpecialCodeInput"), btnSpecCode = Obj("SpecialCodeButton");
+		GameObject coinWindow = Obj("CoinWindow", active: false);
+		GameObject specCode = Obj("SpecialCodeInput", codeWin), btnSpecCode = Obj("SpecialCodeButton", coinWindow);
 
 		mission.gameStatistic = statsObj; mission.mainChara = chara; mission.focusScoring = focusObj; mission.shopBehaviour = shopObj;
 		foreach (string f in new[] { "clear1", "clear2", "clear3" })
@@ -239,7 +240,7 @@ public static class Scenes
 		(buttons.mainCamera, buttons.gameStats, buttons.gameMission, buttons.gameScript, buttons.mainChara) = (cameraObj, statsObj, missionObj, gameObj, chara);
 		(buttons.missionWindow, buttons.leaderWin, buttons.adsOption, buttons.battStatWin, buttons.realPhotoInterface) = (missionWindow, leaderboard, ads.gameObject, batteryWindow, realPhotoObj);
 		(buttons.failedToPurchase, buttons.shopHandler, buttons.fbHandle, buttons.tutorialObj, buttons.optionGame) = (failedToPurchase, shopObj, fb.gameObject, tutorial.gameObject, option.gameObject);
-		(buttons.selLang, buttons.langOpt, buttons.enterCodeWin, buttons.specCode, buttons.btnSpecCode) = (languageWindow, language.gameObject, codeWin, specCode, btnSpecCode);
+		(buttons.selLang, buttons.langOpt, buttons.enterCodeWin, buttons.specCode, buttons.btnSpecCode, buttons.addedCoinWin) = (languageWindow, language.gameObject, codeWin, specCode, btnSpecCode, coinWindow);
 		buttons.objective = Obj("Objective", active: false);
 		buttons.objective.AddComponent<AutoHide>();
 		foreach (string f in new[] { "startButton", "optionButton", "shopButton", "upgradeButton", "photoMenu", "titleText", "bottomStats", "fbInfo",
@@ -301,12 +302,17 @@ public static class Scenes
 		s.Append("Menu: " + game.GetComponent<ButtonBehaviour>().menuState + (game.gameisStart ? " (playing)" : "") + ", time scale " + Time.timeScale + "\n");
 		s.Append("Coins: " + UnityEngine.Object.FindObjectOfType<ItemInformation>().coinGold + ", score: " + UnityEngine.Object.FindObjectOfType<GameStatistic>().score
 			+ ", battery: " + game.batteryNow.ToString("0.##") + "/" + game.batteryMaxValue + ", mission level: " + UnityEngine.Object.FindObjectOfType<MissionGame>().missionLevel + "\n");
+		GameStatistic stats = UnityEngine.Object.FindObjectOfType<GameStatistic>();
+		if (game.gameisStart)
+			s.Append("Run: shots " + stats.oneRunShoot + ", coins " + stats.oneRunCoin + ", stages " + stats.stageTravelled + ", game speed " + game.gameSpeed.ToString("0.00")
+				+ ", walkers " + Engine.Objects.Count(g => g.activeInHierarchy && g.GetComponent<MovingNPC>() != null)
+				+ ", character at " + game.mainCharacter.transform.position + "\n");
 		var shown = new SortedSet<string>();
 		foreach (Type t in new[] { typeof(ButtonBehaviour), typeof(GameScript), typeof(MissionGame), typeof(Ads), typeof(FBHandler), typeof(UpdateHandler),
 			typeof(IAPExecutor), typeof(Tutorial), typeof(MinusLifeTrigger), typeof(SpecialCode) })
 			foreach (MonoBehaviour b in Engine.Objects.Where(g => g.activeInHierarchy).SelectMany(g => g.GetComponents<MonoBehaviour>()).Where(t.IsInstanceOfType))
 				foreach (FieldInfo f in t.GetFields().Where(f => f.FieldType == typeof(GameObject)))
-					if (f.GetValue(b) is GameObject g && g && g.activeInHierarchy && g.transform.parent?.gameObject != null && g.GetComponents<MonoBehaviour>().Length == 0) shown.Add(f.Name);
+					if (f.GetValue(b) is GameObject g && g && g.activeInHierarchy && g.GetComponents<MonoBehaviour>().Length == 0 && g.GetComponent<Camera>() == null) shown.Add(f.Name);
 		s.Append("Shown: " + string.Join(", ", shown) + "\n");
 	}
 }

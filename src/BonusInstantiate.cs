@@ -56,10 +56,9 @@ public class BonusInstantiate : MonoBehaviour {
 		int randomizerX = Random.Range (4, 17);
 		float posonX = Random.Range (-2f, 2f);
 		for (int i = 0; i < randomizerX; ++i) {
-			// posonX is added twice, so the x spread is roughly 3*posonX ± 0.77, e.g. posonX 1
-			// gives x between 2.23 and 3.77.
+			// Each coin stands within 0.77 of posonX, e.g. posonX 1 gives x between 0.23 and 1.77.
 			Instantiate (coin, 
-			             new Vector2 (posonX + Random.Range (posonX - 0.77f, posonX + 0.77f),
+			             new Vector2 (Random.Range (posonX - 0.77f, posonX + 0.77f),
 			             -25f + i),
 			             Quaternion.identity);
 		}

@@ -26,6 +26,6 @@ public class Layer : MonoBehaviour
 			Target = transform;
 
 		// order by each 1/100 of a unit - 1/10 of a unit is usually too large
-		GetComponent<Renderer>().sortingOrder = -(int)(transform.position.y * IsometricRangePerYUnit) + TargetOffset;
+		GetComponent<Renderer>().sortingOrder = -(int)(Target.position.y * IsometricRangePerYUnit) + TargetOffset;
 	}
 }

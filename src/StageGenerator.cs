@@ -26,9 +26,9 @@ public class StageGenerator : MonoBehaviour {
 	}
 
 	void Update () {
-		// This is true when any 2D collider lies within 0.2 units of the probe point. The layer
-		// mask field is not passed, so every layer counts.
-		checkOnGround = Physics2D.OverlapCircle(playerStageCheck.position, 0.2f);
+		// This is true when a 2D collider on the stage layers lies within 0.2 units of the probe
+		// point.
+		checkOnGround = Physics2D.OverlapCircle(playerStageCheck.position, 0.2f, stageLayerMask);
 		// instReady stops a second spawn in the same frame while the probe still reports no
 		// ground.
 		if (!checkOnGround && instReady == true) {

@@ -835,8 +835,9 @@ namespace UnityEngine
 		static void Message(Collider2D self, Collider2D other, string name, object arg)
 		{
 			if (self.destroyed || !self.gameObject.activeInHierarchy) return;
+			// As in Unity, contacts reach disabled scripts too.
 			foreach (MonoBehaviour b in self.gameObject.components.OfType<MonoBehaviour>().ToList())
-				if (IsLive(b)) Send(b, name, arg);
+				if (!b.destroyed) Send(b, name, arg);
 		}
 	}
 }

@@ -45,4 +45,27 @@ public static class GameScene
 	}
 
 	public static T Get<T>() where T : MonoBehaviour => Object.FindObjectOfType<T>();
+
+	/// <summary>Starts a run from the main menu (not the tutorial) and waits until play begins.</summary>
+	public static void StartRun(int missionLevel = 1)
+	{
+		Start(missionLevel);
+		Play.Run("click ButtonBehaviour.StartGame", "wait 4.5");
+		Assert.True(Get<GameScript>().gameisStart);
+	}
+
+	/// <summary>The screen pixel of a world point, for hold and tap.</summary>
+	public static string At(float x, float y)
+	{
+		Vector3 p = Camera.main.WorldToScreenPoint(new Vector3(x, y, 0));
+		return p.x.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " + p.y.ToString(System.Globalization.CultureInfo.InvariantCulture);
+	}
+
+	/// <summary>A copy of one of the stages' NPC templates, placed in the world.</summary>
+	public static GameObject Spawn(string template, float x, float y)
+	{
+		EnemyInstantiate stage = Object.FindObjectOfType<StageGenerator>().road.GetComponent<EnemyInstantiate>();
+		var prefab = (GameObject)typeof(EnemyInstantiate).GetField(template).GetValue(stage);
+		return Object.Instantiate(prefab, new Vector2(x, y), Quaternion.identity);
+	}
 }
