@@ -145,6 +145,7 @@ public class GameScript : MonoBehaviour
             hourlyBonus = 0;
             firstTime = 1;
             PlayerPrefs.SetInt("FirstTime", 1);
+            PlayerPrefs.SetInt("FromGameOver2", 1);
             PlayerPrefs.Save();
         }
         else

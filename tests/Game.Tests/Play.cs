@@ -11,6 +11,8 @@ public static class Play
 	public static void Start(string scene)
 	{
 		Engine.Reset();
+		// A new start of the app: the scripts' static fields start empty again.
+		(MinusLifeTrigger.isHitObject, MinusLifeTrigger.sessionEnd, GameScript.saveProfiler, LanguangeSetting.languangeID) = (false, false, false, 0);
 		Random.InitState(7);
 		Scenes.Register();
 		Engine.LoadSceneNow(scene);
@@ -29,10 +31,11 @@ public static class Play
 public static class GameScene
 {
 	/// <summary>Boots the Game scene on a fresh save and picks English, as a first launch does.</summary>
-	public static void Start(int missionLevel = -1)
+	public static void Start(int missionLevel = -1, params (string key, int value)[] prefs)
 	{
 		Play.Start("Game");
 		if (missionLevel >= 0) PlayerPrefs.SetInt("MissionLevel", missionLevel);
+		foreach (var (key, value) in prefs) PlayerPrefs.SetInt(key, value);
 		Play.Run("wait 0.1", "click ButtonBehaviour.FirstTimeEng", "click ButtonBehaviour.CloseFBPopup");
 	}
 

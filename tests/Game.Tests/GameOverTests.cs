@@ -1,0 +1,77 @@
+using UnityEngine;
+using UnityEngine.Advertisements;
+using Xunit;
+
+public class GameOverTests
+{
+	[Fact]
+	public void HittingAnObstacleEndsTheRunWithTheGameOverScreen()
+	{
+		GameScene.Start(1, ("AdsCounter", 3), ("CounterShare", 2));
+		Play.Run("click ButtonBehaviour.StartGame", "wait 4.5");
+		GameScript game = GameScene.Get<GameScript>();
+		GameStatistic stats = GameScene.Get<GameStatistic>();
+		MinusLifeTrigger life = GameScene.Get<MinusLifeTrigger>();
+		MainCharacter hero = GameScene.Get<MainCharacter>();
+		stats.score = 42;
+		stats.oneRunCoin = 7;
+		int ads = Advertisement.shownCount;
+		GameScene.Spawn("drum", hero.transform.position.x, hero.transform.position.y);
+		Play.Run("wait 0.05");
+		Assert.Equal(0.3f, Time.timeScale, 3);
+		Assert.True(life.shakeCam && life.skullDie.activeSelf);
+		Play.Run("wait 1.8");
+		EndSessionHandler end = hero.gameOverScreen.GetComponent<EndSessionHandler>();
+		Assert.True(end.gameObject.activeSelf);
+		Assert.False(hero.gameObject.activeSelf);
+		Assert.Equal(": 42 pts", end.scoreTxt.text);
+		Assert.Equal(": 42 pts", end.hiScoreTxt.text);
+		Assert.Equal("7", end.coinGained.text);
+		Assert.Equal(42, PlayerPrefs.GetInt("HighScore"));
+		Assert.True(PlayerPrefs.HasKey("AccumulateCoin"));
+		Assert.Equal(1, PlayerPrefs.GetInt("CounterShare"));
+		Assert.Equal(ads + 1, Advertisement.shownCount);
+		Assert.Equal(0, PlayerPrefs.GetInt("AdsCounter", -1));
+		Play.Run("wait 1.5");
+		Assert.Equal(0, stats.score);
+		Assert.Equal("7", end.coinGained.text);
+		Play.NoErrors();
+	}
+
+	[Fact]
+	public void PauseStopsTimeAndResumeLetsItRun()
+	{
+		GameScene.StartRun();
+		Play.Run("click ButtonBehaviour.PauseGame");
+		Assert.Equal(0f, Time.timeScale);
+		Assert.True(GameScene.Get<GameScript>().uiPauseGame.activeSelf);
+		float speed = GameScene.Get<GameScript>().gameSpeed;
+		Play.Run("wait 3");
+		Assert.Equal(speed, GameScene.Get<GameScript>().gameSpeed);
+		Play.Run("click ButtonBehaviour.ResumeGame", "wait 0.1");
+		Assert.Equal(1f, Time.timeScale);
+		Assert.False(GameScene.Get<GameScript>().uiPauseGame.activeSelf);
+		Play.NoErrors();
+	}
+
+	[Fact]
+	public void RestartAsksThenReloadsTheGameKeepingBatteryAndBonusTimer()
+	{
+		GameScene.StartRun();
+		ButtonBehaviour menu = GameScene.Get<ButtonBehaviour>();
+		Play.Run("click ButtonBehaviour.PromptRestartGame");
+		Assert.True(menu.promptMainMenuWin.activeSelf);
+		Play.Run("click ButtonBehaviour.CancelMainMenu");
+		Assert.False(menu.promptMainMenuWin.activeSelf);
+		float battery = GameScene.Get<GameScript>().batteryNow;
+		Play.Run("click ButtonBehaviour.PromptRestartGame", "click ButtonBehaviour.RestartGame", "wait 0.1");
+		Assert.Equal(battery, PlayerPrefs.GetFloat("NowBat"), 1);
+		GameScript game = GameScene.Get<GameScript>();
+		Assert.NotSame(menu, GameScene.Get<ButtonBehaviour>());
+		Assert.Equal("MainMenu", GameScene.Get<ButtonBehaviour>().menuState);
+		Assert.True(GameScene.Get<ButtonBehaviour>().startButton.activeSelf);
+		Assert.Equal(battery, game.batteryNow, 0);
+		Assert.Equal(PlayerPrefs.GetFloat("HourBonus"), game.hourlyBonus, 0);
+		Play.NoErrors();
+	}
+}
