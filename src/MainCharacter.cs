@@ -318,14 +318,14 @@ public class MainCharacter : MonoBehaviour {
 		CancelInvoke ("ChargingCameraShoot");
 
 		// Each power-up mode lasts for a number of shots; at zero it turns off and its counter
-		// resets to 5.
+		// stays at 0.
 		if(njepretSpeedMode == true)
 		{
 			gameHandler.GetComponent<GameScript>().textNjepredSpeedVal--;
 			if (gameHandler.GetComponent<GameScript> ().textNjepredSpeedVal < 1) 
 			{
 			 	njepretSpeedMode = false;
-				gameHandler.GetComponent<GameScript>().textNjepredSpeedVal = 5;
+				gameHandler.GetComponent<GameScript>().textNjepredSpeedVal = 0;
 				gameHandler.GetComponent<GameScript> ().textNjepredSpeed.SetActive (false);
 			}
 		}
@@ -336,7 +336,7 @@ public class MainCharacter : MonoBehaviour {
 			if (gameHandler.GetComponent<GameScript> ().textTeleScopeVal < 1) 
 			{
 				teleScopeMode = false;
-				gameHandler.GetComponent<GameScript>().textTeleScopeVal = 5;
+				gameHandler.GetComponent<GameScript>().textTeleScopeVal = 0;
 				gameHandler.GetComponent<GameScript> ().textTeleScope.SetActive (false);
 
 				focusReticle.GetComponent<FocusReticleEnlarge> ().teleScope = false;
@@ -349,7 +349,7 @@ public class MainCharacter : MonoBehaviour {
 			if (gameHandler.GetComponent<GameScript> ().textWideAngleVal < 1) 
 			{
 				wideAngleMode = false;
-				gameHandler.GetComponent<GameScript>().textWideAngleVal = 5;
+				gameHandler.GetComponent<GameScript>().textWideAngleVal = 0;
 				gameHandler.GetComponent<GameScript> ().textWideAngle.SetActive (false);
 
 				focusReticle.GetComponent<FocusReticleEnlarge>().wideAngle = false;

@@ -64,6 +64,31 @@ public static class GameScene
 		return p.x.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " + p.y.ToString(System.Globalization.CultureInfo.InvariantCulture);
 	}
 
+	/// <summary>Stops the stages and the bonus spawner from sending anything, so a test meets only what it places.</summary>
+	public static void Quiet()
+	{
+		StageGenerator stages = Get<StageGenerator>();
+		foreach (GameObject stage in new[] { stages.road, stages.beach, stages.space, stages.graveyard, stages.cliff, stages.railway, stages.chessboard, stages.meadow, stages.factory })
+			stage.GetComponent<EnemyInstantiate>().enabled = false;
+		Get<BonusInstantiate>().CancelInvoke();
+	}
+
+	/// <summary>A copy of one of BonusInstantiate's pickup templates (battery, drone, coin ...), placed in the world.</summary>
+	public static GameObject Pickup(string template, float x, float y)
+	{
+		var prefab = (GameObject)typeof(BonusInstantiate).GetField(template).GetValue(Get<BonusInstantiate>());
+		return Object.Instantiate(prefab, new Vector2(x, y), Quaternion.identity);
+	}
+
+	/// <summary>Walks the character into a new pickup.</summary>
+	public static GameObject TakePickup(string template)
+	{
+		Vector3 at = Get<MainCharacter>().transform.position;
+		GameObject pickup = Pickup(template, at.x, at.y);
+		Play.Run("wait 0.05");
+		return pickup;
+	}
+
 	/// <summary>A copy of one of the stages' NPC templates, placed in the world.</summary>
 	public static GameObject Spawn(string template, float x, float y)
 	{
