@@ -622,6 +622,7 @@ public class ButtonBehaviour : MonoBehaviour
 		
 	public void SkipMissionButton()
 	{
+		index = 0;
 		clickSound.Play();
 		menuState = "SkipMission";
 		DoMenuStateBehaviour ();
@@ -663,8 +664,8 @@ public class ButtonBehaviour : MonoBehaviour
 	{
 		clickSound.Play();
 
-		// Skipping a mission costs 400 gold; index comes from the last Skip1 to Skip3 press, and
-		// with no press the gold is still taken.
+		// Skipping a mission costs 400 gold; index comes from the Skip1 to Skip3 press since the
+		// window opened, and with no press nothing is skipped or taken.
 		if (shopHandler.GetComponent <ItemInformation> ().coinGold >= 400) {
 			switch (index) {
 			case 1:
@@ -676,6 +677,8 @@ public class ButtonBehaviour : MonoBehaviour
 			case 3:
 				gameMission.GetComponent <MissionGame>().SkipButton3 ();
 				break;
+			default:
+				return;
 			}
 			skipMissionWin.SetActive (false);
 			// gplayStats is set once a run is started, after which the state stays as it is.

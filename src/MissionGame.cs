@@ -1249,8 +1249,8 @@ public class MissionGame : MonoBehaviour {
 				
 				clear1.SetActive (false);
 				skip1.SetActive (true);
-				// Strictly greater than 3, so 4 golems are needed to clear it.
-				if (gameStatistic.GetComponent<GameStatistic>().countStoneGolem > 3)
+				// At least 3, as the challenge says.
+				if (gameStatistic.GetComponent<GameStatistic>().countStoneGolem >= 3)
 				{
 					missionClearedString = m1_photo3GolemOneGame_string;
 
@@ -1278,8 +1278,8 @@ public class MissionGame : MonoBehaviour {
 				
 				clear2.SetActive (false);
 				skip2.SetActive (true);
-				// Strictly greater than 3, so 4 krabs are needed.
-				if (gameStatistic.GetComponent<GameStatistic>().countKrab > 3)
+				// At least 3, as the challenge says.
+				if (gameStatistic.GetComponent<GameStatistic>().countKrab >= 3)
 				{
 					missionClearedString = m2_photo3KrabOneGame_string;
 
@@ -1741,9 +1741,8 @@ public class MissionGame : MonoBehaviour {
 				
 				clear2.SetActive (true);
 				skip2.SetActive (false);
-				// In this case the else branch sets the score flag to true, unlike the other
-				// score-total cases.
-				focusScoring.GetComponent<FocusScoring>().accumulateMissionScore = true;
+				// A banked total stops counting.
+				focusScoring.GetComponent<FocusScoring>().accumulateMissionScore = false;
 			}
 			
 			//mission3
@@ -1929,9 +1928,8 @@ public class MissionGame : MonoBehaviour {
 				
 				clear3.SetActive (false);
 				skip3.SetActive (true);
-				// In this coin-total case, the active branch enables the score flag rather than
-				// the coin flag.
-				focusScoring.GetComponent<FocusScoring>().accumulateMissionScore = true;
+				// A coin total counts while the coin flag is on.
+				mainChara.GetComponent<MainCharacter>().accumulateMissionCoin = true;
 				if (gameStatistic.GetComponent<GameStatistic>().accumulativeCoin >= 300)
 				{
 					missionClearedString = m3_get300CoinInTotal_string;
@@ -1950,7 +1948,7 @@ public class MissionGame : MonoBehaviour {
 				
 				clear3.SetActive (true);
 				skip3.SetActive (false);
-				focusScoring.GetComponent<FocusScoring>().accumulateMissionScore = false;
+				mainChara.GetComponent<MainCharacter>().accumulateMissionCoin = false;
 			}
 			
 			break;
@@ -1993,8 +1991,8 @@ public class MissionGame : MonoBehaviour {
 				
 				clear2.SetActive (false);
 				skip2.SetActive (true);
-				// Strictly greater than 350, so a score of exactly 350 does not clear it.
-				if (gameStatistic.GetComponent<GameStatistic>().score > 350)
+				// A score of exactly 350 clears it.
+				if (gameStatistic.GetComponent<GameStatistic>().score >= 350)
 				{
 					missionClearedString = m2_get350ScoreInOneRun_string;
 
@@ -2041,9 +2039,8 @@ public class MissionGame : MonoBehaviour {
 				
 				clear3.SetActive (true);
 				skip3.SetActive (false);
-				// This case resets the shot total, and its else branch sets the score flag to
-				// false.
-				focusScoring.GetComponent<FocusScoring>().accumulateMissionScore = false;
+				// This case resets the shot total, and its else branch stops counting shots.
+				mainChara.GetComponent<MainCharacter>().accumulateMissionShoot = false;
 			}
 			
 			break;
@@ -2198,8 +2195,8 @@ public class MissionGame : MonoBehaviour {
 				
 				clear2.SetActive (true);
 				skip2.SetActive (false);
-				// In this case the else branch leaves coin accumulation on.
-				mainChara.GetComponent<MainCharacter>().accumulateMissionCoin = true;
+				// A banked total stops counting.
+				mainChara.GetComponent<MainCharacter>().accumulateMissionCoin = false;
 			}
 			
 			//mission3
@@ -2376,7 +2373,7 @@ public class MissionGame : MonoBehaviour {
 				
 				clear2.SetActive (true);
 				skip2.SetActive (false);
-				mainChara.GetComponent<MainCharacter>().accumulateMissionShoot = true;
+				mainChara.GetComponent<MainCharacter>().accumulateMissionShoot = false;
 			}
 			
 			//mission3
@@ -3070,7 +3067,7 @@ public class MissionGame : MonoBehaviour {
 				
 				clear1.SetActive (true);
 				skip1.SetActive (false);
-				mainChara.GetComponent<MainCharacter>().accumulateMissionCoin = true;
+				mainChara.GetComponent<MainCharacter>().accumulateMissionCoin = false;
 			}
 			
 			//mission2
@@ -3341,7 +3338,8 @@ public class MissionGame : MonoBehaviour {
 	{
 		missionLevel++;
 		
-		if (missionLevel != 0)
+		// A level of 1 means the tutorial (level 0) was just finished.
+		if (missionLevel != 1)
 		{
 			// The reward scales with the new level, e.g. level 10 gives 10 * 25 = 250 coins.
 			prizeComplete = missionLevel * 25;
@@ -3452,21 +3450,20 @@ public class MissionGame : MonoBehaviour {
 		if (tempstat1 == 1)
 		{
 			SkipButton1();
-			// Written under "temp1".."temp3". Start reads "tmp1".."tmp3", and Disable resets
-			// those.
-			PlayerPrefs.SetInt("temp1",tempstat1);
+			// Saved under "tmp1".."tmp3", which Start reads and Disable resets.
+			PlayerPrefs.SetInt("tmp1",tempstat1);
 		}
 		
 		if (tempstat2 == 1)
 		{
 			SkipButton2();
-			PlayerPrefs.SetInt("temp2",tempstat2);
+			PlayerPrefs.SetInt("tmp2",tempstat2);
 		}
 		
 		if (tempstat3 == 1)
 		{
 			SkipButton3();
-			PlayerPrefs.SetInt("temp3",tempstat3);
+			PlayerPrefs.SetInt("tmp3",tempstat3);
 		}
 	}
 	
