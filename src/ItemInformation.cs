@@ -365,8 +365,7 @@ public class ItemInformation : MonoBehaviour
 	string smartphone_string;
 
 	/// <summary>
-	/// Price tiers shared by heads and torsos, and by most legs. Cameras use their own literal
-	/// prices.
+	/// Price tiers shared by heads, torsos and legs. Cameras use their own literal prices.
 	/// </summary>
 	int price1 = 100, 
 		price2 = 120, 
@@ -2832,7 +2831,7 @@ public class ItemInformation : MonoBehaviour
 					gameObject.GetComponent<ShopBehaviour> ().SelectRockerLegs ();
 				} else {
 					informationAboutItem.text = locked_string;
-						price.text = price_string + price1;
+						price.text = price_string + price2;
 					buyButton.SetActive (true);
 				}
 				break;

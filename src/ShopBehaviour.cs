@@ -461,7 +461,7 @@ public class ShopBehaviour : MonoBehaviour
 		subShopLayerHead = new GameObject[3] { subHead1, subHead2, subHead3 };
 		subShopLayerTorso = new GameObject[3] { subTorso1, subTorso2, subTorso3 };
 		subShopLayerLegs = new GameObject[3] { subLegs1, subLegs2, subLegs3 };
-		subShopLayerCamera = new GameObject[3] { subCamera1, subCamera1, subCamera3 };
+		subShopLayerCamera = new GameObject[3] { subCamera1, subCamera2, subCamera3 };
 
 		// Array order is the id contract. SelectDefaultHead sets 0, SelectKingHead sets 17, and so
 		// on. Inserting or reordering an entry shifts every Select*Head to a different item.

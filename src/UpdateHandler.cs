@@ -64,6 +64,10 @@ public class UpdateHandler : MonoBehaviour {
 		} 
 		TextUpdate ();
 		PlayerPrefs.SetInt ("batUpgrade", batVal);
+		// The current charge and countdown are saved first, as RestartGame does, so the recheck
+		// keeps them.
+		PlayerPrefs.SetFloat ("NowBat", gameScript.GetComponent<GameScript> ().batteryNow);
+		PlayerPrefs.SetFloat ("HourBonus", gameScript.GetComponent<GameScript> ().hourlyBonus);
 		PlayerPrefs.Save ();
 		// Only a battery upgrade needs GameScript to recheck battery stats.
 		gameScript.GetComponent<GameScript> ().CheckBatStats ();
@@ -181,9 +185,8 @@ public class UpdateHandler : MonoBehaviour {
 		clickSound.Play ();
 		switch (promptType) {
 		case 0:
-			// The balance must exceed the price. For example, 100 coins cannot buy a 100G upgrade;
-			// 101 can.
-			if (shopHandler.GetComponent<ItemInformation> ().coinGold > batPrice) {
+			// The balance must cover the price. For example, 100 coins can buy a 100G upgrade.
+			if (shopHandler.GetComponent<ItemInformation> ().coinGold >= batPrice) {
 				shopHandler.GetComponent<ItemInformation> ().coinGold -= batPrice;
 				// Coins are taken before the level is raised; the level is saved inside
 				// IncreaseBat.
@@ -194,7 +197,7 @@ public class UpdateHandler : MonoBehaviour {
 			}
 			break;
 		case 1:
-			if (shopHandler.GetComponent<ItemInformation> ().coinGold > widePrice) {
+			if (shopHandler.GetComponent<ItemInformation> ().coinGold >= widePrice) {
 				shopHandler.GetComponent<ItemInformation> ().coinGold -= widePrice;
 				IncreaseWide ();
 				promptWin.SetActive (false);
@@ -203,7 +206,7 @@ public class UpdateHandler : MonoBehaviour {
 			}
 			break;
 		case 2:
-			if (shopHandler.GetComponent<ItemInformation> ().coinGold > telePrice) {
+			if (shopHandler.GetComponent<ItemInformation> ().coinGold >= telePrice) {
 				shopHandler.GetComponent<ItemInformation> ().coinGold -= telePrice;
 				IncreaseTele ();
 				promptWin.SetActive (false);
