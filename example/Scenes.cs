@@ -274,6 +274,7 @@ public static class Scenes
 			typeof(IAPExecutor).GetField(f).SetValue(iapExecutor, typeof(IAPManager).GetField(f).GetValue(iap));
 		GameObject[] Marks(string prefix, int count) => Enumerable.Range(0, count).Select(i => (GameObject)typeof(ItemInformation).GetField(prefix + i).GetValue(items)).ToArray();
 		(items.selectedItem, items.tselectedItem, items.lselectedItem, items.cselectedItem) = (Marks("sel", 19), Marks("tsel", 19), Marks("lsel", 19), Marks("csel", 7));
+		option.bgmMenu.Play();
 		option.allSE = Engine.Objects.SelectMany(g => g.GetComponents<AudioSource>()).Where(a => a != option.bgmMenu && a != option.bgmGameplay).ToArray();
 	}
 

@@ -607,7 +607,7 @@ public class GameScript : MonoBehaviour
             }
 
             hourlyBonus -= (float)temporDiffTime;
-
+            PlayerPrefs.SetInt("FromGameOver2", 1);
         }
     }
 
