@@ -82,6 +82,7 @@ public class IAPExecutor : MonoBehaviour
         admobHandleObj.SetActive(false);
         admobHandleObjTxt.SetActive(false);
         admobGameobject.SetActive(false);
+        freakoutGameobject.SetActive(false);
 
         PlayerPrefs.SetInt("NoAdsStat", 1);
 
