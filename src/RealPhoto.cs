@@ -45,10 +45,10 @@ public class RealPhoto : MonoBehaviour {
     }
 
     public void SwitchCam() {
+        // The camera playing now is stopped before the other one starts.
+        webcamTexture.Stop();
         if(!backCam) {
             cameraCode = 0;
-            // Each switch creates a new WebCamTexture without stopping the previous one, which is
-            // left playing; only the latest one is stopped in OnDisable.
             StartRealPhoto();
 
             cam1.SetActive(false);

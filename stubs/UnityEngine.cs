@@ -590,6 +590,7 @@ namespace UnityEngine
 			Errors.Clear();
 			PlayerPrefs.DeleteAll(); PlayerPrefs.FilePath = null;
 			Input.Reset();
+			WebCamTexture.playing.Clear();
 			Time.timeScale = 1f; Time.time = 0f; Frame = 0;
 			pendingScene = null; pendingAsync = null; QuitRequested = false; SceneName = null;
 		}

@@ -14,6 +14,7 @@ public static class Play
 		// A new start of the app: the scripts' static fields start empty again.
 		(MinusLifeTrigger.isHitObject, MinusLifeTrigger.sessionEnd, GameScript.saveProfiler, LanguangeSetting.languangeID) = (false, false, false, 0);
 		Random.InitState(7);
+		Facebook.Unity.FB.LogInForTest(null);
 		Scenes.Register();
 		Engine.LoadSceneNow(scene);
 	}
