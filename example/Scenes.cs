@@ -90,7 +90,7 @@ public static class Scenes
 		chara.AddComponent<Animator>();
 		chara.AddComponent<IsometricControl>();
 		Box(chara, 1, 1.4f);
-		Box(Obj("GroundCheck", chara, 0, -1.6f, tag: "GroundCheck"), 0.4f, 0.2f);
+		Box(Obj("GroundCheck", chara, 0, -1.8f, tag: "GroundCheck"), 0.4f, 0.2f);
 		GameObject centerFocus = Obj("CenterFocus", y: 6.5f);
 		GameObject focusObj = Obj("FocusCollider", centerFocus, active: false, tag: "Shoot");
 		FocusScoring focus = focusObj.AddComponent<FocusScoring>();
@@ -304,6 +304,8 @@ public static class Scenes
 		s.Append("Coins: " + UnityEngine.Object.FindObjectOfType<ItemInformation>().coinGold + ", score: " + UnityEngine.Object.FindObjectOfType<GameStatistic>().score
 			+ ", battery: " + game.batteryNow.ToString("0.##") + "/" + game.batteryMaxValue + ", mission level: " + UnityEngine.Object.FindObjectOfType<MissionGame>().missionLevel + "\n");
 		GameStatistic stats = UnityEngine.Object.FindObjectOfType<GameStatistic>();
+		Tutorial tutorial = UnityEngine.Object.FindObjectOfType<Tutorial>();
+		if (tutorial != null) s.Append("Tutorial step " + tutorial.tutorialStep + "\n");
 		if (game.gameisStart)
 			s.Append("Run: shots " + stats.oneRunShoot + ", coins " + stats.oneRunCoin + ", stages " + stats.stageTravelled + ", game speed " + game.gameSpeed.ToString("0.00")
 				+ ", walkers " + Engine.Objects.Count(g => g.activeInHierarchy && g.GetComponent<MovingNPC>() != null)

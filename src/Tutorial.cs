@@ -275,11 +275,7 @@ public class Tutorial : MonoBehaviour {
 			} 
 			if (Input.GetMouseButtonUp (0)) {
 				if (focusScoring.GetComponent<FocusScoring> ().transform.position.x < -2f) {
-					// The pending HoldNClick is cancelled on release only once the character is
-					// already left of x = -2. An early release still lets the step advance.
-					if(mainChara.transform.position.x < -2f){
-						CancelInvoke ("HoldNClick");
-					}
+					CancelInvoke ("HoldNClick");
 				}
 			}
 			break;
