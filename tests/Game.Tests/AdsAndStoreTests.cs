@@ -12,7 +12,7 @@ public class AdsAndStoreTests
 		MainCharacter hero = GameScene.Get<MainCharacter>();
 		GameScene.Get<GameStatistic>().oneRunCoin = 7;
 		GameScene.Get<ItemInformation>().coinGold = 7;
-		GameScene.Spawn("drum", hero.transform.position.x, hero.transform.position.y);
+		GameScene.HitObstacle();
 		Play.Run("wait 2", "click Ads.OpenWindowAdsCoin");
 		Ads ads = GameScene.Get<Ads>();
 		Assert.True(ads.adsWindow.activeSelf);

@@ -16,7 +16,7 @@ public class GameOverTests
 		stats.score = 42;
 		stats.oneRunCoin = 7;
 		int ads = Advertisement.shownCount;
-		GameScene.Spawn("drum", hero.transform.position.x, hero.transform.position.y);
+		GameScene.HitObstacle();
 		Play.Run("wait 0.05");
 		Assert.Equal(0.3f, Time.timeScale, 3);
 		Assert.True(life.shakeCam && life.skullDie.activeSelf);

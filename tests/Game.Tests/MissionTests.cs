@@ -5,8 +5,7 @@ public class MissionTests
 {
 	static void Die()
 	{
-		Transform hero = GameScene.Get<MainCharacter>().transform;
-		GameScene.Spawn("drum", hero.position.x, hero.position.y);
+		GameScene.HitObstacle();
 		Play.Run("wait 2");
 	}
 

@@ -68,10 +68,22 @@ public static class GameScene
 	/// <summary>Stops the stages and the bonus spawner from sending anything, so a test meets only what it places.</summary>
 	public static void Quiet()
 	{
-		StageGenerator stages = Get<StageGenerator>();
-		foreach (GameObject stage in new[] { stages.road, stages.beach, stages.space, stages.graveyard, stages.cliff, stages.railway, stages.chessboard, stages.meadow, stages.factory })
+		foreach (GameObject stage in Stages())
 			stage.GetComponent<EnemyInstantiate>().enabled = false;
 		Get<BonusInstantiate>().CancelInvoke();
+	}
+
+	public static GameObject[] Stages()
+	{
+		StageGenerator s = Get<StageGenerator>();
+		return new[] { s.road, s.beach, s.space, s.graveyard, s.cliff, s.railway, s.chessboard, s.meadow, s.factory };
+	}
+
+	/// <summary>Puts an obstacle on the character, which ends the run.</summary>
+	public static void HitObstacle()
+	{
+		Vector3 at = Get<MainCharacter>().transform.position;
+		Spawn("drum", at.x, at.y);
 	}
 
 	/// <summary>A copy of one of BonusInstantiate's pickup templates (battery, drone, coin ...), placed in the world.</summary>

@@ -89,7 +89,7 @@ public class RunTests
 		Assert.True(game.gameSpeed > 1.5f);
 		Assert.True(game.photoStudioBG.transform.position.y > studioY + 30f);
 		Assert.True(GameScene.Get<GameStatistic>().stageTravelled >= 1);
-		Assert.Contains(new[] { stages.road, stages.beach, stages.space, stages.graveyard, stages.cliff, stages.railway, stages.chessboard, stages.meadow, stages.factory }, s => s.activeSelf);
+		Assert.Contains(GameScene.Stages(), s => s.activeSelf);
 		Assert.True(spawned > 0);
 		Assert.DoesNotContain(Engine.Objects, g => g.GetComponent<MovingNPC>() != null && g.transform.position.y > 17.5f && g.tag != "LifeMinTrigger");
 
@@ -138,7 +138,7 @@ public class RunTests
 		StageGenerator stages = GameScene.Get<StageGenerator>();
 		Play.Run("wait 1");
 		int opened = GameScene.Get<GameStatistic>().stageTravelled;
-		foreach (GameObject stage in new[] { stages.road, stages.beach, stages.space, stages.graveyard, stages.cliff, stages.railway, stages.chessboard, stages.meadow, stages.factory })
+		foreach (GameObject stage in GameScene.Stages())
 			stage.SetActive(false);
 		GameScene.Get<GameScript>().tutorialObj.GetComponent<Tutorial>().studioFloor.SetActive(false);
 		GameScene.Spawn("drum", stages.playerStageCheck.position.x, stages.playerStageCheck.position.y);

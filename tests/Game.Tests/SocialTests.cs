@@ -51,8 +51,7 @@ public class SocialTests
 
 		Play.Run("key Escape", "click ButtonBehaviour.StartGame", "wait 4.5");
 		GameScene.Quiet();
-		Transform hero = GameScene.Get<MainCharacter>().transform;
-		GameScene.Spawn("drum", hero.position.x, hero.position.y);
+		GameScene.HitObstacle();
 		Play.Run("wait 2", "click LanguangeSetting.SelectEnglish");
 		Assert.Equal(4, fb.counterShare);
 		Assert.Equal("Play for 4 times again", GameScene.Get<LanguangeSetting>().shareCounterTxt.text);
