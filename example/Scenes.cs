@@ -69,7 +69,7 @@ public static class Scenes
 	{
 		MissionGame mission = Add<MissionGame>("MissionGame");
 		GameObject missionObj = mission.gameObject;
-		GameObject cameraObj = Obj("Main Camera", x: 7.61f, y: 0.1f, tag: "MainCamera");
+		GameObject cameraObj = Obj("Main Camera", tag: "MainCamera");
 		cameraObj.transform.position = new Vector3(7.61f, 0.1f, -10f);
 		cameraObj.AddComponent<Camera>();
 
@@ -80,7 +80,7 @@ public static class Scenes
 		gameObj.AddComponent<FPS>();
 		GameObject shopObj = Obj("ShopHandler");
 		ItemInformation items = shopObj.AddComponent<ItemInformation>();
-		ShopBehaviour shop = shopObj.AddComponent<ShopBehaviour>();
+		shopObj.AddComponent<ShopBehaviour>();
 		GameStatistic stats = Add<GameStatistic>("GameStatistic");
 		GameObject statsObj = stats.gameObject;
 
@@ -118,7 +118,7 @@ public static class Scenes
 		UnityAdsExample adsExample = Add<UnityAdsExample>("UnityAdsExample");
 		Tutorial tutorial = Obj("Tutorial", active: false).AddComponent<Tutorial>();
 		GameObject realPhotoObj = Obj("RealPhoto", active: false);
-		RealPhoto realPhoto = realPhotoObj.AddComponent<RealPhoto>();
+		realPhotoObj.AddComponent<RealPhoto>();
 		GameObject codeWin = Obj("EnterCodeWindow", active: false);
 		SpecialCode code = codeWin.AddComponent<SpecialCode>();
 
