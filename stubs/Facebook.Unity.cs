@@ -33,7 +33,6 @@ namespace Facebook.Unity
 		static string user;
 
 		public static bool IsLoggedIn => user != null;
-		public static int sharedCount { get; private set; }
 
 		/// <summary>For tests only: signs the stand-in in as this user; null signs out.</summary>
 		public static void LogInForTest(string userName) => user = userName;
@@ -41,7 +40,7 @@ namespace Facebook.Unity
 		public static void ShareLink(Uri contentURL, string contentTitle = "", string contentDescription = "", Uri photoURL = null, FacebookDelegate<IShareResult> callback = null)
 		{
 			var result = new Result();
-			if (IsLoggedIn) { sharedCount++; Console.WriteLine("[facebook] shared " + contentURL); }
+			if (IsLoggedIn) Console.WriteLine("[facebook] shared " + contentURL);
 			else result.Error = "not logged in";
 			callback?.Invoke(result);
 		}

@@ -14,11 +14,6 @@ namespace UnityEngine.UI
 		public string text = "";
 	}
 
-	public class Image : Graphic
-	{
-		public Sprite sprite;
-	}
-
 	public class RawImage : Graphic
 	{
 		public Texture texture;

@@ -16,11 +16,9 @@ namespace UnityEngine
 	{
 		public float x, y;
 		public Vector2(float x, float y) { this.x = x; this.y = y; }
-		public static Vector2 zero => new Vector2(0, 0);
 		public static Vector2 up => new Vector2(0, 1);
 		public static Vector2 left => new Vector2(-1, 0);
 		public static Vector2 right => new Vector2(1, 0);
-		public float magnitude => MathF.Sqrt(x * x + y * y);
 		public static Vector2 operator +(Vector2 a, Vector2 b) => new Vector2(a.x + b.x, a.y + b.y);
 		public static Vector2 operator -(Vector2 a, Vector2 b) => new Vector2(a.x - b.x, a.y - b.y);
 		public static Vector2 operator *(Vector2 a, float d) => new Vector2(a.x * d, a.y * d);
@@ -381,9 +379,6 @@ namespace UnityEngine
 				value?.children.Add(this);
 			}
 		}
-		public void SetParent(Transform p) => parent = p;
-		public int childCount => children.Count;
-		public Transform GetChild(int index) => children[index];
 
 		public Vector3 position
 		{
@@ -425,9 +420,7 @@ namespace UnityEngine
 		public void InvokeRepeating(string methodName, float time, float repeatRate) => Engine.AddTimer(this, methodName, time, repeatRate);
 		public void CancelInvoke() => Engine.CancelTimers(this, null);
 		public void CancelInvoke(string methodName) => Engine.CancelTimers(this, methodName);
-		public bool IsInvoking(string methodName) => Engine.HasTimer(this, methodName);
 		public Coroutine StartCoroutine(IEnumerator routine) => Engine.AddCoroutine(this, routine);
-		public static void print(object message) => Debug.Log(message);
 	}
 
 	public class Coroutine { internal IEnumerator routine; internal MonoBehaviour owner; }
@@ -479,8 +472,7 @@ namespace UnityEngine
 	{
 		public float volume = 1f;
 		public bool isPlaying { get; private set; }
-		public int playCount { get; private set; }
-		public void Play() { isPlaying = true; playCount++; }
+		public void Play() => isPlaying = true;
 		public void Stop() => isPlaying = false;
 	}
 
@@ -786,7 +778,6 @@ namespace UnityEngine
 		internal static void AddTimer(MonoBehaviour b, string method, float delay, float rate) =>
 			timers.Add(new Timer { owner = b, method = method, due = Time.time + delay, rate = rate, frame = Frame });
 		internal static void CancelTimers(MonoBehaviour b, string method) => timers.RemoveAll(t => t.owner == b && (method == null || t.method == method));
-		internal static bool HasTimer(MonoBehaviour b, string method) => timers.Any(t => t.owner == b && t.method == method);
 
 		static void RunTimers()
 		{

@@ -9,16 +9,16 @@ public class AdsAndStoreTests
 	{
 		GameScene.StartRun();
 		GameScene.Quiet();
-		MainCharacter hero = GameScene.Get<MainCharacter>();
-		GameScene.Get<GameStatistic>().oneRunCoin = 7;
-		GameScene.Get<ItemInformation>().coinGold = 7;
+		MainCharacter hero = Play.Get<MainCharacter>();
+		Play.Get<GameStatistic>().oneRunCoin = 7;
+		Play.Get<ItemInformation>().coinGold = 7;
 		GameScene.HitObstacle();
 		Play.Run("wait 2", "click Ads.OpenWindowAdsCoin");
-		Ads ads = GameScene.Get<Ads>();
+		Ads ads = Play.Get<Ads>();
 		Assert.True(ads.adsWindow.activeSelf);
 		Assert.Equal("Double coin gained by watching Video Ads", ads.titleTxt.text);
 		Play.Run("click Ads.ShowRewardedAd");
-		Assert.Equal(14, GameScene.Get<ItemInformation>().coinGold);
+		Assert.Equal(14, Play.Get<ItemInformation>().coinGold);
 		Assert.Equal("+7", ads.coinAddedTxt.text);
 		Assert.False(ads.buttonAds2x.activeSelf || ads.adsWindow.activeSelf);
 		Play.Run("wait 2.1");
@@ -30,8 +30,8 @@ public class AdsAndStoreTests
 	public void AWatchedVideoChargesTheBattery()
 	{
 		GameScene.Start();
-		GameScript game = GameScene.Get<GameScript>();
-		Ads ads = GameScene.Get<Ads>();
+		GameScript game = Play.Get<GameScript>();
+		Ads ads = Play.Get<Ads>();
 		game.batteryNow = 300f;
 		Play.Run("click ButtonBehaviour.ChargeBattery");
 		Assert.True(ads.adsWindow.activeSelf);
@@ -44,7 +44,7 @@ public class AdsAndStoreTests
 		Assert.Equal(game.batteryMaxValue, game.batteryNow, 0);
 		Play.Run("click ButtonBehaviour.ChargeBattery", "click Ads.CloseWindowAds");
 		Assert.False(ads.adsWindow.activeSelf);
-		Assert.Equal("MainMenu", GameScene.Get<ButtonBehaviour>().menuState);
+		Assert.Equal("MainMenu", Play.Get<ButtonBehaviour>().menuState);
 		Play.NoErrors();
 	}
 
@@ -52,12 +52,12 @@ public class AdsAndStoreTests
 	public void TheStoreAnswersUnpaidAndNothingIsGiven()
 	{
 		GameScene.Start();
-		IAPExecutor executor = GameScene.Get<IAPExecutor>();
+		IAPExecutor executor = Play.Get<IAPExecutor>();
 		Play.Run("click ButtonBehaviour.ChargeCoin");
-		Assert.True(GameScene.Get<ButtonBehaviour>().addedCoinWin.activeSelf);
+		Assert.True(Play.Get<ButtonBehaviour>().addedCoinWin.activeSelf);
 		foreach (string buy in new[] { "Buy1000Coin", "Buy3000Coin", "Buy5000Coin", "BuyNoAds" })
 			Play.Run("click IAPManager." + buy);
-		Assert.Equal(0, GameScene.Get<ItemInformation>().coinGold);
+		Assert.Equal(0, Play.Get<ItemInformation>().coinGold);
 		Assert.False(executor.purchaseWindow.activeSelf);
 		Assert.True(executor.admobGameobject.activeSelf);
 		Assert.False(PlayerPrefs.HasKey("NoAdsStat"));
@@ -68,14 +68,14 @@ public class AdsAndStoreTests
 	public void APaidPurchaseGivesCoinsOrRemovesTheAds()
 	{
 		GameScene.Start();
-		IAPExecutor executor = GameScene.Get<IAPExecutor>();
+		IAPExecutor executor = Play.Get<IAPExecutor>();
 		int coins = 0;
 		foreach (var (buy, amount) in new[] { ("Buy1000Coin", 1000), ("Buy3000Coin", 3000), ("Buy5000Coin", 5000) })
 		{
 			UnityPurchasing.PayNextPurchaseForTest();
 			Play.Run("click IAPManager." + buy);
 			coins += amount;
-			Assert.Equal(coins, GameScene.Get<ItemInformation>().coinGold);
+			Assert.Equal(coins, Play.Get<ItemInformation>().coinGold);
 			Assert.Equal("You have bought " + amount + " coin. Thanks", executor.resultPrize.text);
 			Assert.True(executor.purchaseWindow.activeSelf);
 			Play.Run("click IAPManager.CloseWindow");
@@ -86,7 +86,7 @@ public class AdsAndStoreTests
 		Assert.False(executor.admobHandleObj.activeSelf || executor.admobHandleObjTxt.activeSelf || executor.admobGameobject.activeSelf || executor.freakoutGameobject.activeSelf);
 		Assert.Equal(1, PlayerPrefs.GetInt("NoAdsStat"));
 		GameScene.Restart();
-		Assert.False(GameScene.Get<IAPExecutor>().admobGameobject.activeSelf);
+		Assert.False(Play.Get<IAPExecutor>().admobGameobject.activeSelf);
 		Play.NoErrors();
 	}
 
@@ -94,23 +94,23 @@ public class AdsAndStoreTests
 	public void TheSpecialCodeGivesFourHundredCoinsOnce()
 	{
 		GameScene.Start();
-		ButtonBehaviour menu = GameScene.Get<ButtonBehaviour>();
+		ButtonBehaviour menu = Play.Get<ButtonBehaviour>();
 		Play.Run("click ButtonBehaviour.ChargeCoin", "click ButtonBehaviour.EnterCode");
-		SpecialCode code = GameScene.Get<SpecialCode>();
+		SpecialCode code = Play.Get<SpecialCode>();
 		Play.Run("click SpecialCode.StartEnterCode");
 		Assert.Equal(350f, code.transform.localPosition.y);
 		Play.Run("set SpecialCode.enterCode bj57yr", "click SpecialCode.SubmitCode");
 		Assert.Equal("ERROR", code.result.text);
-		Assert.Equal(0, GameScene.Get<ItemInformation>().coinGold);
+		Assert.Equal(0, Play.Get<ItemInformation>().coinGold);
 		Play.Run("set SpecialCode.enterCode BJ57YR", "click SpecialCode.SubmitCode", "click SpecialCode.DoneEnterCode");
 		Assert.Equal(0f, code.transform.localPosition.y);
 		Assert.Equal("+ 400 COIN", code.result.text);
-		Assert.Equal(400, GameScene.Get<ItemInformation>().coinGold);
+		Assert.Equal(400, Play.Get<ItemInformation>().coinGold);
 		Assert.False(menu.specCode.activeSelf || menu.btnSpecCode.activeSelf);
 		Play.Run("wait 1.1");
 		Assert.False(menu.enterCodeWin.activeSelf);
 		GameScene.Restart();
-		Assert.False(GameScene.Get<ButtonBehaviour>().btnSpecCode.activeSelf);
+		Assert.False(Play.Get<ButtonBehaviour>().btnSpecCode.activeSelf);
 		Play.NoErrors();
 	}
 
@@ -118,9 +118,9 @@ public class AdsAndStoreTests
 	public void TheExampleRewardedAdDoublesTheRunsCoins()
 	{
 		GameScene.Start();
-		GameScene.Get<GameStatistic>().oneRunCoin = 9;
+		Play.Get<GameStatistic>().oneRunCoin = 9;
 		Play.Run("click UnityAdsExample.ShowRewardedAd");
-		Assert.Equal(18, GameScene.Get<GameStatistic>().oneRunCoin);
+		Assert.Equal(18, Play.Get<GameStatistic>().oneRunCoin);
 		Play.NoErrors();
 	}
 }

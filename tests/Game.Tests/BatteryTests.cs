@@ -9,7 +9,7 @@ public class BatteryTests
 	{
 		GameScene.StartRun();
 		GameScene.Quiet();
-		GameScript game = GameScene.Get<GameScript>();
+		GameScript game = Play.Get<GameScript>();
 		float before = game.batteryNow;
 		Play.Run("wait 5");
 		Assert.InRange(before - game.batteryNow, 9.5f, 10.5f);
@@ -18,17 +18,17 @@ public class BatteryTests
 		Assert.Equal((Color)new Color32(255, 71, 71, 255), game.batteryPercentTxt.color);
 
 		GameScene.Start(1);
-		game = GameScene.Get<GameScript>();
+		game = Play.Get<GameScript>();
 		game.batteryNow = 500f;
 		Play.Run("wait 10");
 		Assert.InRange(game.batteryNow, 500.4f, 500.6f);
 		Play.Run("click ButtonBehaviour.ChargeBattery", "wait 0.1");
-		Assert.True(GameScene.Get<ButtonBehaviour>().battStatWin.activeSelf);
+		Assert.True(Play.Get<ButtonBehaviour>().battStatWin.activeSelf);
 		Assert.StartsWith("Battery Status :\n500.5", game.batteryCapacityStats.text);
 		Assert.EndsWith("mAH /900mAH", game.batteryCapacityStats.text);
 		Assert.Matches("^[0-9]{2}:[0-9]{2}:[0-9]{2}$", game.hourlyBonusTxt.text);
 		Play.Run("click ButtonBehaviour.BackButton");
-		Assert.False(GameScene.Get<ButtonBehaviour>().battStatWin.activeSelf);
+		Assert.False(Play.Get<ButtonBehaviour>().battStatWin.activeSelf);
 		Play.NoErrors();
 	}
 
@@ -42,7 +42,7 @@ public class BatteryTests
 		string hourAgo = DateTime.Now.AddHours(-1).ToBinary().ToString();
 		PlayerPrefs.SetString("LastExitTime", hourAgo);
 		Play.Run("wait 0.1");
-		GameScript game = GameScene.Get<GameScript>();
+		GameScript game = Play.Get<GameScript>();
 		Assert.InRange(game.batteryNow, 279f, 281f);
 		Assert.InRange(game.hourlyBonus, 3599f, 3601f);
 
@@ -52,7 +52,7 @@ public class BatteryTests
 		PlayerPrefs.SetString("LastExitTime", hourAgo);
 		float battery = game.batteryNow;
 		Play.Run("click ButtonBehaviour.RestartGame", "wait 0.1");
-		Assert.InRange(GameScene.Get<GameScript>().batteryNow, battery - 1f, battery + 1f);
+		Assert.InRange(Play.Get<GameScript>().batteryNow, battery - 1f, battery + 1f);
 		Play.NoErrors();
 	}
 
@@ -60,7 +60,7 @@ public class BatteryTests
 	public void TheTimedCoinBonusRollsAPrizeThatCanBeGrabbed()
 	{
 		GameScene.Start();
-		GameScript game = GameScene.Get<GameScript>();
+		GameScript game = Play.Get<GameScript>();
 		Play.Run("wait 0.1");
 		Assert.True(game.buttonHourlyPrize.activeSelf && game.notificationPrize.activeSelf);
 		Play.Run("click GameScript.HourlyCoinGain", "wait 3.1");
@@ -70,7 +70,7 @@ public class BatteryTests
 		int prize = int.Parse(game.prizeGained.text.Replace("You Get ", "").Replace(" Coin", ""));
 		Assert.InRange(prize, 1, 104);
 		Play.Run("click GameScript.GrabPrize");
-		Assert.Equal(prize, GameScene.Get<ItemInformation>().coinGold);
+		Assert.Equal(prize, Play.Get<ItemInformation>().coinGold);
 		Assert.False(game.prizeResultWin.activeSelf);
 		Play.NoErrors();
 	}
@@ -79,14 +79,14 @@ public class BatteryTests
 	public void VolumeSlidersSetEverySoundAndAreKept()
 	{
 		GameScene.Start(1);
-		OptionBehaviour option = GameScene.Get<OptionBehaviour>();
+		OptionBehaviour option = Play.Get<OptionBehaviour>();
 		Play.Run("click ButtonBehaviour.OptionScreen", "set OptionBehaviour.musicSlider 0.3", "set OptionBehaviour.soundEffectSlider 0.5", "wait 0.1");
 		Assert.Equal(0.3f, option.bgmMenu.volume, 3);
 		Assert.All(option.allSE, a => Assert.Equal(0.5f, a.volume, 3));
 		Play.Run("click OptionBehaviour.SoundEffectPlayTest");
 		Assert.True(option.allSE[0].isPlaying);
 		GameScene.Restart();
-		option = GameScene.Get<OptionBehaviour>();
+		option = Play.Get<OptionBehaviour>();
 		Assert.Equal(0.3f, option.musicSlider.value, 3);
 		Assert.Equal(0.5f, option.soundEffectSlider.value, 3);
 		Assert.True(option.bgmMenu.isPlaying);

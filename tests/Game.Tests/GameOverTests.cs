@@ -9,10 +9,10 @@ public class GameOverTests
 	{
 		GameScene.Start(1, ("AdsCounter", 3), ("CounterShare", 2));
 		Play.Run("click ButtonBehaviour.StartGame", "wait 4.5");
-		GameScript game = GameScene.Get<GameScript>();
-		GameStatistic stats = GameScene.Get<GameStatistic>();
-		MinusLifeTrigger life = GameScene.Get<MinusLifeTrigger>();
-		MainCharacter hero = GameScene.Get<MainCharacter>();
+		GameScript game = Play.Get<GameScript>();
+		GameStatistic stats = Play.Get<GameStatistic>();
+		MinusLifeTrigger life = Play.Get<MinusLifeTrigger>();
+		MainCharacter hero = Play.Get<MainCharacter>();
 		stats.score = 42;
 		stats.oneRunCoin = 7;
 		int ads = Advertisement.shownCount;
@@ -44,13 +44,13 @@ public class GameOverTests
 		GameScene.StartRun();
 		Play.Run("click ButtonBehaviour.PauseGame");
 		Assert.Equal(0f, Time.timeScale);
-		Assert.True(GameScene.Get<GameScript>().uiPauseGame.activeSelf);
-		float speed = GameScene.Get<GameScript>().gameSpeed;
+		Assert.True(Play.Get<GameScript>().uiPauseGame.activeSelf);
+		float speed = Play.Get<GameScript>().gameSpeed;
 		Play.Run("wait 3");
-		Assert.Equal(speed, GameScene.Get<GameScript>().gameSpeed);
+		Assert.Equal(speed, Play.Get<GameScript>().gameSpeed);
 		Play.Run("click ButtonBehaviour.ResumeGame", "wait 0.1");
 		Assert.Equal(1f, Time.timeScale);
-		Assert.False(GameScene.Get<GameScript>().uiPauseGame.activeSelf);
+		Assert.False(Play.Get<GameScript>().uiPauseGame.activeSelf);
 		Play.NoErrors();
 	}
 
@@ -58,18 +58,18 @@ public class GameOverTests
 	public void RestartAsksThenReloadsTheGameKeepingBatteryAndBonusTimer()
 	{
 		GameScene.StartRun();
-		ButtonBehaviour menu = GameScene.Get<ButtonBehaviour>();
+		ButtonBehaviour menu = Play.Get<ButtonBehaviour>();
 		Play.Run("click ButtonBehaviour.PromptRestartGame");
 		Assert.True(menu.promptMainMenuWin.activeSelf);
 		Play.Run("click ButtonBehaviour.CancelMainMenu");
 		Assert.False(menu.promptMainMenuWin.activeSelf);
-		float battery = GameScene.Get<GameScript>().batteryNow;
+		float battery = Play.Get<GameScript>().batteryNow;
 		Play.Run("click ButtonBehaviour.PromptRestartGame", "click ButtonBehaviour.RestartGame", "wait 0.1");
 		Assert.Equal(battery, PlayerPrefs.GetFloat("NowBat"), 1);
-		GameScript game = GameScene.Get<GameScript>();
-		Assert.NotSame(menu, GameScene.Get<ButtonBehaviour>());
-		Assert.Equal("MainMenu", GameScene.Get<ButtonBehaviour>().menuState);
-		Assert.True(GameScene.Get<ButtonBehaviour>().startButton.activeSelf);
+		GameScript game = Play.Get<GameScript>();
+		Assert.NotSame(menu, Play.Get<ButtonBehaviour>());
+		Assert.Equal("MainMenu", Play.Get<ButtonBehaviour>().menuState);
+		Assert.True(Play.Get<ButtonBehaviour>().startButton.activeSelf);
 		Assert.Equal(battery, game.batteryNow, 0);
 		Assert.Equal(PlayerPrefs.GetFloat("HourBonus"), game.hourlyBonus, 0);
 		Play.NoErrors();

@@ -9,11 +9,11 @@ public class MenuTests
 		Play.Start("Logo");
 		Play.Run("wait 4.5", "click ButtonBehaviour.FirstTimeEng", "click ButtonBehaviour.CloseFBPopup", "wait 10");
 		Assert.Equal("Game", Engine.SceneName);
-		ButtonBehaviour menu = GameScene.Get<ButtonBehaviour>();
+		ButtonBehaviour menu = Play.Get<ButtonBehaviour>();
 		Assert.Equal("MainMenu", menu.menuState);
 		Assert.True(menu.startButton.activeInHierarchy && menu.optionButton.activeInHierarchy && menu.shopButton.activeInHierarchy);
-		Assert.Equal("0", GameScene.Get<ItemInformation>().coinDisplay.text);
-		Assert.Equal("Level 0", GameScene.Get<MissionGame>().missionLvText.text);
+		Assert.Equal("0", Play.Get<ItemInformation>().coinDisplay.text);
+		Assert.Equal("Level 0", Play.Get<MissionGame>().missionLvText.text);
 		Play.NoErrors();
 	}
 
@@ -22,20 +22,20 @@ public class MenuTests
 	{
 		Play.Start("Game");
 		Play.Run("wait 1");
-		GameScript game = GameScene.Get<GameScript>();
+		GameScript game = Play.Get<GameScript>();
 		Assert.Equal(0f, Time.timeScale);
 		Assert.True(game.selectLangFirst.activeSelf);
 		Play.Run("click ButtonBehaviour.FirstTimeEng", "wait 1");
 		Assert.Equal(1f, Time.timeScale);
 		Assert.False(game.selectLangFirst.activeSelf);
 		Assert.Equal(0, PlayerPrefs.GetInt("LanguangeID", -1));
-		Assert.Equal("Start", GameScene.Get<LanguangeSetting>().menuStart.text);
+		Assert.Equal("Start", Play.Get<LanguangeSetting>().menuStart.text);
 
 		Play.Start("Game");
 		Play.Run("wait 0.1", "click ButtonBehaviour.FirstTimeInd");
-		Assert.Equal("Mulai", GameScene.Get<LanguangeSetting>().menuStart.text);
-		Assert.Equal("Selesaikan Tutorial", GameScene.Get<MissionGame>().mission1.text);
-		Assert.Equal("TOKO", GameScene.Get<LanguangeSetting>().shopTitle.text);
+		Assert.Equal("Mulai", Play.Get<LanguangeSetting>().menuStart.text);
+		Assert.Equal("Selesaikan Tutorial", Play.Get<MissionGame>().mission1.text);
+		Assert.Equal("TOKO", Play.Get<LanguangeSetting>().shopTitle.text);
 		Play.NoErrors();
 	}
 
@@ -44,19 +44,19 @@ public class MenuTests
 	{
 		GameScene.Start();
 		Play.Run("click ButtonBehaviour.OptionScreen", "click LanguangeSetting.SelectIndo", "click UpdateHandler.ConfirmBattery");
-		Assert.Equal("Atur", GameScene.Get<LanguangeSetting>().menuOption.text);
-		Assert.Equal("Selesaikan Tutorial", GameScene.Get<MissionGame>().missionGplay1.text);
-		Assert.Equal("Tambah kapasitas baterai seharga 50G?", GameScene.Get<UpdateHandler>().confirmationText.text);
+		Assert.Equal("Atur", Play.Get<LanguangeSetting>().menuOption.text);
+		Assert.Equal("Selesaikan Tutorial", Play.Get<MissionGame>().missionGplay1.text);
+		Assert.Equal("Tambah kapasitas baterai seharga 50G?", Play.Get<UpdateHandler>().confirmationText.text);
 		Play.Run("click ItemInformation.InformationBusinessHead", "click ItemInformation.ItemLocked");
-		string indonesianInfo = GameScene.Get<ItemInformation>().informationAboutItem.text;
+		string indonesianInfo = Play.Get<ItemInformation>().informationAboutItem.text;
 		Play.Run("click LanguangeSetting.SelectEnglish", "click ItemInformation.InformationBusinessHead", "click ItemInformation.ItemLocked");
-		Assert.NotEqual(indonesianInfo, GameScene.Get<ItemInformation>().informationAboutItem.text);
+		Assert.NotEqual(indonesianInfo, Play.Get<ItemInformation>().informationAboutItem.text);
 		Play.Run("click LanguangeSetting.SelectIndo");
 
 		LanguangeSetting.languangeID = 0;
 		GameScene.Restart();
-		Assert.Equal("Mulai", GameScene.Get<LanguangeSetting>().menuStart.text);
-		Assert.False(GameScene.Get<GameScript>().selectLangFirst.activeSelf);
+		Assert.Equal("Mulai", Play.Get<LanguangeSetting>().menuStart.text);
+		Assert.False(Play.Get<GameScript>().selectLangFirst.activeSelf);
 		Play.NoErrors();
 	}
 
@@ -64,7 +64,7 @@ public class MenuTests
 	public void MenuWindowsOpenAndBackCloses()
 	{
 		GameScene.Start();
-		ButtonBehaviour menu = GameScene.Get<ButtonBehaviour>();
+		ButtonBehaviour menu = Play.Get<ButtonBehaviour>();
 		foreach (var (open, window) in new (string, GameObject)[] { ("OptionScreen", menu.optionScreen), ("Shop", menu.shopScreen),
 			("ItemUpgrade", menu.upgradingScreen), ("Credits", menu.creditScreen), ("MissionWindow", menu.missionWindow) })
 		{

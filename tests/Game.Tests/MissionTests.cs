@@ -13,11 +13,11 @@ public class MissionTests
 	public void TheLevelsChallengesShowAndAClearIsAnnounced()
 	{
 		GameScene.StartRun();
-		MissionGame mission = GameScene.Get<MissionGame>();
+		MissionGame mission = Play.Get<MissionGame>();
 		Assert.Equal("Level 1", mission.missionLvText.text);
 		Assert.Equal("Play a game for 40 Second", mission.mission1.text);
 		Assert.Equal("Get 40 coins in total (0/40)", mission.missionGplay3.text);
-		GameScene.Get<GameStatistic>().score = 50;
+		Play.Get<GameStatistic>().score = 50;
 		Play.Run("wait 0.1");
 		Assert.Equal("Score 50 pts in a session(CLEAR)", mission.missionGplay2.text.Replace(" (CLEAR)", "(CLEAR)"));
 		Assert.True(mission.clear2.activeSelf && mission.onStageClear.activeSelf);
@@ -31,9 +31,9 @@ public class MissionTests
 	public void ChallengesMetInTheRunAreBankedAtGameOver()
 	{
 		GameScene.StartRun();
-		MissionGame mission = GameScene.Get<MissionGame>();
+		MissionGame mission = Play.Get<MissionGame>();
 		GameScene.Quiet();
-		GameScene.Get<GameStatistic>().score = 50;
+		Play.Get<GameStatistic>().score = 50;
 		Play.Run("wait 0.1");
 		Die();
 		Assert.Equal((0, 1, 0), (mission.mstat1, mission.mstat2, mission.mstat3));
@@ -49,8 +49,8 @@ public class MissionTests
 		GameScene.Start(1, ("m1", 1), ("m3", 1));
 		Play.Run("click ButtonBehaviour.StartGame", "wait 4.5");
 		GameScene.Quiet();
-		MissionGame mission = GameScene.Get<MissionGame>();
-		GameScene.Get<GameStatistic>().score = 60;
+		MissionGame mission = Play.Get<MissionGame>();
+		Play.Get<GameStatistic>().score = 60;
 		Play.Run("wait 0.1");
 		Die();
 		Play.Run("wait 1.6");
@@ -60,9 +60,9 @@ public class MissionTests
 		Assert.Equal("Congratulations \nYou are now Level 2", mission.upToLevelText.text);
 		Assert.Equal(2, PlayerPrefs.GetInt("MissionLevel"));
 		Assert.Equal((0, 0, 0), (mission.mstat1, mission.mstat2, mission.mstat3));
-		int coins = GameScene.Get<ItemInformation>().coinGold;
+		int coins = Play.Get<ItemInformation>().coinGold;
 		Play.Run("click MissionGame.CloseDialogBonus");
-		Assert.Equal(coins + 50, GameScene.Get<ItemInformation>().coinGold);
+		Assert.Equal(coins + 50, Play.Get<ItemInformation>().coinGold);
 		Play.NoErrors();
 	}
 
@@ -70,9 +70,9 @@ public class MissionTests
 	public void SkippingAChallengeCostsFourHundredCoinsForTheChosenSlotOnly()
 	{
 		GameScene.Start(1);
-		ItemInformation wallet = GameScene.Get<ItemInformation>();
-		MissionGame mission = GameScene.Get<MissionGame>();
-		ButtonBehaviour menu = GameScene.Get<ButtonBehaviour>();
+		ItemInformation wallet = Play.Get<ItemInformation>();
+		MissionGame mission = Play.Get<MissionGame>();
+		ButtonBehaviour menu = Play.Get<ButtonBehaviour>();
 		wallet.coinGold = 399;
 		Play.Run("click ButtonBehaviour.MissionWindow", "click ButtonBehaviour.SkipMissionButton", "click ButtonBehaviour.Skip1", "click ButtonBehaviour.SkipYesButton");
 		Assert.True(menu.failedToPurchase.activeSelf);
@@ -100,8 +100,8 @@ public class MissionTests
 	public void ABankedTotalStopsCounting(int level, string banked, string total)
 	{
 		GameScene.Start(level, (banked, 1));
-		MainCharacter hero = GameScene.Get<MainCharacter>();
-		FocusScoring focus = GameScene.Get<GameScript>().focusCollider.GetComponent<FocusScoring>();
+		MainCharacter hero = Play.Get<MainCharacter>();
+		FocusScoring focus = Play.Get<GameScript>().focusCollider.GetComponent<FocusScoring>();
 		(hero.accumulateMissionCoin, hero.accumulateMissionShoot, focus.accumulateMissionScore) = (true, true, true);
 		Play.Run("wait 0.1");
 		bool counting = total == "coin" ? hero.accumulateMissionCoin : total == "shoot" ? hero.accumulateMissionShoot : focus.accumulateMissionScore;
@@ -114,22 +114,22 @@ public class MissionTests
 		GameScene.StartRun(16);
 		GameScene.Quiet();
 		GameScene.TakePickup("coin");
-		Assert.Equal(1, GameScene.Get<GameStatistic>().accumulativeCoin);
+		Assert.Equal(1, Play.Get<GameStatistic>().accumulativeCoin);
 	}
 
 	[Fact]
 	public void ThresholdsAreMetAtExactlyTheTarget()
 	{
 		GameScene.Start(9);
-		GameStatistic stats = GameScene.Get<GameStatistic>();
+		GameStatistic stats = Play.Get<GameStatistic>();
 		(stats.countStoneGolem, stats.countKrab) = (3, 3);
 		Play.Run("wait 0.1");
-		Assert.Equal((2, 2), (GameScene.Get<MissionGame>().mstat1, GameScene.Get<MissionGame>().mstat2));
+		Assert.Equal((2, 2), (Play.Get<MissionGame>().mstat1, Play.Get<MissionGame>().mstat2));
 
 		GameScene.Start(17);
-		GameScene.Get<GameStatistic>().score = 350;
+		Play.Get<GameStatistic>().score = 350;
 		Play.Run("wait 0.1");
-		Assert.Equal(2, GameScene.Get<MissionGame>().mstat2);
+		Assert.Equal(2, Play.Get<MissionGame>().mstat2);
 	}
 
 	[Fact]
@@ -137,7 +137,7 @@ public class MissionTests
 	{
 		GameScene.Start(0, ("m1", 1), ("m2", 1), ("m3", 1));
 		Play.Run("wait 5");
-		Assert.Equal("Congratulations, you have complete the tutorial", GameScene.Get<MissionGame>().upToLevelText.text);
+		Assert.Equal("Congratulations, you have complete the tutorial", Play.Get<MissionGame>().upToLevelText.text);
 		Assert.Equal(1, PlayerPrefs.GetInt("MissionLevel"));
 		Play.NoErrors();
 	}

@@ -8,9 +8,9 @@ public class PickupTests
 	{
 		GameScene.StartRun();
 		GameScene.Quiet();
-		GameStatistic stats = GameScene.Get<GameStatistic>();
-		ItemInformation wallet = GameScene.Get<ItemInformation>();
-		MainCharacter hero = GameScene.Get<MainCharacter>();
+		GameStatistic stats = Play.Get<GameStatistic>();
+		ItemInformation wallet = Play.Get<ItemInformation>();
+		MainCharacter hero = Play.Get<MainCharacter>();
 		hero.accumulateMissionCoin = true;
 		GameObject coin = GameScene.TakePickup("coin");
 		Assert.False(coin);
@@ -18,7 +18,7 @@ public class PickupTests
 		Assert.Equal(0, stats.bonusPickedUp);
 
 		GameObject drone = GameScene.TakePickup("drone");
-		Assert.True(GameScene.Get<GameScript>().coinMagnet.activeSelf);
+		Assert.True(Play.Get<GameScript>().coinMagnet.activeSelf);
 		GameObject far = GameScene.Pickup("coin", hero.transform.position.x + 2.5f, hero.transform.position.y - 2f);
 		Play.Run("wait 1");
 		Assert.False(far);
@@ -31,7 +31,7 @@ public class PickupTests
 	{
 		GameScene.StartRun();
 		GameScene.Quiet();
-		GameScript game = GameScene.Get<GameScript>();
+		GameScript game = Play.Get<GameScript>();
 		game.batteryNow = 500f;
 		GameObject battery = GameScene.TakePickup("battery");
 		Assert.InRange(game.batteryNow, 599f, 600f);
@@ -39,7 +39,7 @@ public class PickupTests
 		game.batteryNow = 850f;
 		GameScene.TakePickup("battery");
 		Assert.InRange(game.batteryNow, game.batteryMaxValue - 1f, game.batteryMaxValue);
-		Assert.Equal(2, GameScene.Get<GameStatistic>().bonusPickedUp);
+		Assert.Equal(2, Play.Get<GameStatistic>().bonusPickedUp);
 		Play.NoErrors();
 	}
 
@@ -48,8 +48,8 @@ public class PickupTests
 	{
 		GameScene.StartRun();
 		GameScene.Quiet();
-		GameScript game = GameScene.Get<GameScript>();
-		MainCharacter hero = GameScene.Get<MainCharacter>();
+		GameScript game = Play.Get<GameScript>();
+		MainCharacter hero = Play.Get<MainCharacter>();
 		FocusScoring focus = game.focusCollider.GetComponent<FocusScoring>();
 		float slot = game.charaMovSliderGameObj.transform.localPosition.y;
 		GameScene.TakePickup("speedChara");
@@ -76,7 +76,7 @@ public class PickupTests
 		Play.Run("wait 9");
 		Assert.Equal(1f, Time.timeScale);
 		Assert.False(focus.selfieMode || game.coinMagnet.activeSelf);
-		Assert.Equal(6, GameScene.Get<GameStatistic>().bonusPickedUp);
+		Assert.Equal(6, Play.Get<GameStatistic>().bonusPickedUp);
 		Play.NoErrors();
 	}
 
@@ -85,8 +85,8 @@ public class PickupTests
 	{
 		GameScene.StartRun();
 		GameScene.Quiet();
-		GameScript game = GameScene.Get<GameScript>();
-		GameStatistic stats = GameScene.Get<GameStatistic>();
+		GameScript game = Play.Get<GameScript>();
+		GameStatistic stats = Play.Get<GameStatistic>();
 		BoxCollider2D focusBox = game.focusCollider.GetComponent<BoxCollider2D>();
 		GameScene.TakePickup("speedCapture");
 		GameScene.TakePickup("wide");

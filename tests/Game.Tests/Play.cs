@@ -19,7 +19,7 @@ public static class Play
 		Engine.LoadSceneNow(scene);
 	}
 
-	public static T Get<T>() where T : MonoBehaviour => (T)Host.Find(typeof(T).Name);
+	public static T Get<T>() where T : MonoBehaviour => Object.FindObjectOfType<T>();
 
 	public static void Run(params string[] commands)
 	{
@@ -48,14 +48,12 @@ public static class GameScene
 		Play.Run("wait 0.1");
 	}
 
-	public static T Get<T>() where T : MonoBehaviour => Object.FindObjectOfType<T>();
-
 	/// <summary>Starts a run from the main menu (not the tutorial) and waits until play begins.</summary>
 	public static void StartRun(int missionLevel = 1)
 	{
 		Start(missionLevel);
 		Play.Run("click ButtonBehaviour.StartGame", "wait 4.5");
-		Assert.True(Get<GameScript>().gameisStart);
+		Assert.True(Play.Get<GameScript>().gameisStart);
 	}
 
 	/// <summary>The screen pixel of a world point, for hold and tap.</summary>
@@ -70,33 +68,33 @@ public static class GameScene
 	{
 		foreach (GameObject stage in Stages())
 			stage.GetComponent<EnemyInstantiate>().enabled = false;
-		Get<BonusInstantiate>().CancelInvoke();
+		Play.Get<BonusInstantiate>().CancelInvoke();
 	}
 
 	public static GameObject[] Stages()
 	{
-		StageGenerator s = Get<StageGenerator>();
+		StageGenerator s = Play.Get<StageGenerator>();
 		return new[] { s.road, s.beach, s.space, s.graveyard, s.cliff, s.railway, s.chessboard, s.meadow, s.factory };
 	}
 
 	/// <summary>Puts an obstacle on the character, which ends the run.</summary>
 	public static void HitObstacle()
 	{
-		Vector3 at = Get<MainCharacter>().transform.position;
+		Vector3 at = Play.Get<MainCharacter>().transform.position;
 		Spawn("drum", at.x, at.y);
 	}
 
 	/// <summary>A copy of one of BonusInstantiate's pickup templates (battery, drone, coin ...), placed in the world.</summary>
 	public static GameObject Pickup(string template, float x, float y)
 	{
-		var prefab = (GameObject)typeof(BonusInstantiate).GetField(template).GetValue(Get<BonusInstantiate>());
+		var prefab = (GameObject)typeof(BonusInstantiate).GetField(template).GetValue(Play.Get<BonusInstantiate>());
 		return Object.Instantiate(prefab, new Vector2(x, y), Quaternion.identity);
 	}
 
 	/// <summary>Walks the character into a new pickup.</summary>
 	public static GameObject TakePickup(string template)
 	{
-		Vector3 at = Get<MainCharacter>().transform.position;
+		Vector3 at = Play.Get<MainCharacter>().transform.position;
 		GameObject pickup = Pickup(template, at.x, at.y);
 		Play.Run("wait 0.05");
 		return pickup;

@@ -8,10 +8,10 @@ public class RunTests
 	public void StartingARunHidesTheMenuAndMovesTheCameraIntoPlay()
 	{
 		GameScene.Start(1);
-		ButtonBehaviour menu = GameScene.Get<ButtonBehaviour>();
+		ButtonBehaviour menu = Play.Get<ButtonBehaviour>();
 		Play.Run("click ButtonBehaviour.StartGame", "wait 4.5");
 		Assert.False(menu.startButton.activeSelf);
-		Assert.True(GameScene.Get<GameScript>().gameisStart);
+		Assert.True(Play.Get<GameScript>().gameisStart);
 		Assert.Equal(new Vector3(0f, 0.1f, -10f).ToString(), Camera.main.transform.position.ToString());
 		Assert.True(menu.pauseButton.activeSelf && menu.scoreUI.activeSelf);
 		Play.NoErrors();
@@ -21,12 +21,12 @@ public class RunTests
 	public void ALowBatteryShowsTheWarningAndStartsNoRun()
 	{
 		GameScene.Start(1);
-		ButtonBehaviour menu = GameScene.Get<ButtonBehaviour>();
-		GameScene.Get<GameScript>().batteryNow = 150f;
+		ButtonBehaviour menu = Play.Get<ButtonBehaviour>();
+		Play.Get<GameScript>().batteryNow = 150f;
 		Play.Run("click ButtonBehaviour.StartGame", "wait 3");
 		Assert.True(menu.batWarning.activeSelf);
 		Assert.True(menu.startButton.activeSelf);
-		Assert.False(GameScene.Get<GameScript>().gameisStart);
+		Assert.False(Play.Get<GameScript>().gameisStart);
 		Play.Run("click ButtonBehaviour.DisableBattWarning");
 		Assert.False(menu.batWarning.activeSelf);
 		Play.NoErrors();
@@ -36,18 +36,18 @@ public class RunTests
 	public void HoldingAimsAndShootsAfterOneSecondButNotSooner()
 	{
 		GameScene.StartRun();
-		MainCharacter hero = GameScene.Get<MainCharacter>();
-		GameStatistic stats = GameScene.Get<GameStatistic>();
+		MainCharacter hero = Play.Get<MainCharacter>();
+		GameStatistic stats = Play.Get<GameStatistic>();
 		Play.Run("hold " + GameScene.At(2f, 0f) + " 0.5");
 		Assert.Equal(0, stats.oneRunShoot);
 		Assert.True(hero.transform.position.x > 1f);
 		Play.Run("hold " + GameScene.At(-2f, 0f) + " 1.05");
 		Assert.Equal(1, stats.oneRunShoot);
 		Assert.True(hero.flashLight.activeSelf);
-		Assert.True(GameScene.Get<GameScript>().focusCollider.activeSelf);
+		Assert.True(Play.Get<GameScript>().focusCollider.activeSelf);
 		Assert.Equal(-2f, hero.centerFocus.transform.position.x, 2);
 		Play.Run("wait 0.25");
-		Assert.False(GameScene.Get<GameScript>().focusCollider.activeSelf);
+		Assert.False(Play.Get<GameScript>().focusCollider.activeSelf);
 		Play.NoErrors();
 	}
 
@@ -55,7 +55,7 @@ public class RunTests
 	public void APhotographedNpcScoresByItsTag()
 	{
 		GameScene.StartRun();
-		GameStatistic stats = GameScene.Get<GameStatistic>();
+		GameStatistic stats = Play.Get<GameStatistic>();
 		GameObject drum = GameScene.Spawn("drum", 0f, -3.5f);
 		Play.Run("hold " + GameScene.At(0f, -3f) + " 1.05", "wait 1");
 		Assert.Equal(1, stats.countDrum);
@@ -63,7 +63,7 @@ public class RunTests
 		Assert.Equal("10", stats.scoreText.text);
 		Assert.Equal("+10 pts", drum.GetComponent<MovingNPC>().textPtstxt.text);
 
-		GameScene.Get<GameScript>().focusCollider.GetComponent<FocusScoring>().sepiaMode = true;
+		Play.Get<GameScript>().focusCollider.GetComponent<FocusScoring>().sepiaMode = true;
 		GameObject car = GameScene.Spawn("car", 0f, -3.5f);
 		Play.Run("hold " + GameScene.At(0f, -3f) + " 1.05", "wait 3");
 		Assert.Equal(1, stats.countCar);
@@ -76,8 +76,8 @@ public class RunTests
 	public void TheWorldScrollsOpensStagesAndSpawnsWalkers()
 	{
 		GameScene.StartRun();
-		GameScript game = GameScene.Get<GameScript>();
-		StageGenerator stages = GameScene.Get<StageGenerator>();
+		GameScript game = Play.Get<GameScript>();
+		StageGenerator stages = Play.Get<StageGenerator>();
 		float studioY = game.photoStudioBG.transform.position.y;
 		game.mainCharacter.GetComponent<BoxCollider2D>().enabled = false;
 		int spawned = 0;
@@ -88,7 +88,7 @@ public class RunTests
 		}
 		Assert.True(game.gameSpeed > 1.5f);
 		Assert.True(game.photoStudioBG.transform.position.y > studioY + 30f);
-		Assert.True(GameScene.Get<GameStatistic>().stageTravelled >= 1);
+		Assert.True(Play.Get<GameStatistic>().stageTravelled >= 1);
 		Assert.Contains(GameScene.Stages(), s => s.activeSelf);
 		Assert.True(spawned > 0);
 		Assert.DoesNotContain(Engine.Objects, g => g.GetComponent<MovingNPC>() != null && g.transform.position.y > 17.5f && g.tag != "LifeMinTrigger");
@@ -101,7 +101,7 @@ public class RunTests
 		stages.railway.transform.position = new Vector3(0, 26f, 0);
 		Play.Run("wait 3.2");
 		Assert.Contains(Engine.Objects, g => g.GetComponent<TrainHit>() != null && g.activeInHierarchy);
-		Assert.True(GameScene.Get<MinusLifeTrigger>().shakeCam);
+		Assert.True(Play.Get<MinusLifeTrigger>().shakeCam);
 		Play.NoErrors();
 	}
 
@@ -125,7 +125,7 @@ public class RunTests
 		var same = new System.Random(3);
 		int count = same.Next(4, 17);
 		float posonX = -2f + (float)same.NextDouble() * 4f;
-		Engine.Click(GameScene.Get<BonusInstantiate>(), "CoinInstant");
+		Engine.Click(Play.Get<BonusInstantiate>(), "CoinInstant");
 		GameObject[] coins = Engine.Objects.Where(g => g.tag == "Coin" && g.activeInHierarchy).ToArray();
 		Assert.Equal(count, coins.Length);
 		Assert.All(coins, c => Assert.InRange(c.transform.position.x, posonX - 0.77f, posonX + 0.77f));
@@ -135,14 +135,14 @@ public class RunTests
 	public void OnlyTheStageLayerCountsAsGroundUnderTheProbe()
 	{
 		GameScene.StartRun();
-		StageGenerator stages = GameScene.Get<StageGenerator>();
+		StageGenerator stages = Play.Get<StageGenerator>();
 		Play.Run("wait 1");
-		int opened = GameScene.Get<GameStatistic>().stageTravelled;
+		int opened = Play.Get<GameStatistic>().stageTravelled;
 		foreach (GameObject stage in GameScene.Stages())
 			stage.SetActive(false);
-		GameScene.Get<GameScript>().tutorialObj.GetComponent<Tutorial>().studioFloor.SetActive(false);
+		Play.Get<GameScript>().tutorialObj.GetComponent<Tutorial>().studioFloor.SetActive(false);
 		GameScene.Spawn("drum", stages.playerStageCheck.position.x, stages.playerStageCheck.position.y);
 		Play.Run("wait 0.1");
-		Assert.Equal(opened + 1, GameScene.Get<GameStatistic>().stageTravelled);
+		Assert.Equal(opened + 1, Play.Get<GameStatistic>().stageTravelled);
 	}
 }

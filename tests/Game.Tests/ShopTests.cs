@@ -7,8 +7,8 @@ public class ShopTests
 	public void TheShopShowsOneTabAndPageAtATimeAndRemembersThem()
 	{
 		GameScene.Start();
-		ShopBehaviour shop = GameScene.Get<ShopBehaviour>();
-		ButtonBehaviour menu = GameScene.Get<ButtonBehaviour>();
+		ShopBehaviour shop = Play.Get<ShopBehaviour>();
+		ButtonBehaviour menu = Play.Get<ButtonBehaviour>();
 		Play.Run("click ButtonBehaviour.Shop", "click ShopBehaviour.ShopLayerTagTorso");
 		Assert.True(menu.shopScreen.activeSelf);
 		Assert.True(shop.torsoLayer.activeSelf && !shop.headLayer.activeSelf);
@@ -26,7 +26,7 @@ public class ShopTests
 
 		GameScene.Restart();
 		Play.Run("click ButtonBehaviour.Shop");
-		shop = GameScene.Get<ShopBehaviour>();
+		shop = Play.Get<ShopBehaviour>();
 		Assert.True(shop.torsoLayer.activeSelf);
 		Assert.Equal("2/3", shop.displaySubShopPage.text);
 		Play.NoErrors();
@@ -36,8 +36,8 @@ public class ShopTests
 	public void ItemInfoShowsTheLockAndPriceOrWearsAnOwnedItem()
 	{
 		GameScene.Start();
-		ItemInformation items = GameScene.Get<ItemInformation>();
-		ShopBehaviour shop = GameScene.Get<ShopBehaviour>();
+		ItemInformation items = Play.Get<ItemInformation>();
+		ShopBehaviour shop = Play.Get<ShopBehaviour>();
 		Play.Run("click ButtonBehaviour.Shop", "click ShopBehaviour.ShopLayerTagLegs", "click ItemInformation.InfomrationRockerLegs", "click ItemInformation.ItemLockedLegs");
 		Assert.Equal("Price : 120", items.price.text);
 		Assert.True(items.buyButton.activeSelf && items.llockRock.activeSelf);
@@ -53,8 +53,8 @@ public class ShopTests
 	public void BuyingTakesThePriceAndWearsTheItemWhileTooFewCoinsChangeNothing()
 	{
 		GameScene.Start();
-		ItemInformation items = GameScene.Get<ItemInformation>();
-		ShopBehaviour shop = GameScene.Get<ShopBehaviour>();
+		ItemInformation items = Play.Get<ItemInformation>();
+		ShopBehaviour shop = Play.Get<ShopBehaviour>();
 		items.coinGold = 119;
 		Play.Run("click ButtonBehaviour.Shop", "click ShopBehaviour.ShopLayerTagLegs", "click ItemInformation.InfomrationRockerLegs", "click ItemInformation.ItemLockedLegs");
 		int worn = shop.idLegsTypeL;
@@ -78,18 +78,18 @@ public class ShopTests
 	public void AWornItemComesBackOnTheNextStart()
 	{
 		GameScene.Start();
-		ItemInformation items = GameScene.Get<ItemInformation>();
+		ItemInformation items = Play.Get<ItemInformation>();
 		items.coinGold = 500;
 		Play.Run("click ButtonBehaviour.Shop", "click ShopBehaviour.ShopLayerTagTorso", "click ItemInformation.InformationBusinessTorso", "click ItemInformation.ItemLockedTorso", "click ItemInformation.BuyItem",
 			"click ItemInformation.InformationDefaultTorso", "click ItemInformation.ItemUnlockedTorso", "click ItemInformation.InformationBusinessTorso", "click ItemInformation.ItemUnlockedTorso");
-		ShopBehaviour shop = GameScene.Get<ShopBehaviour>();
+		ShopBehaviour shop = Play.Get<ShopBehaviour>();
 		Assert.Equal(1, shop.idTorsoType);
 		Assert.True(shop.businessTorso.activeSelf && shop.idleLBusinessArm.activeSelf && !shop.idleLArm.activeSelf);
 		GameScene.Restart();
-		shop = GameScene.Get<ShopBehaviour>();
+		shop = Play.Get<ShopBehaviour>();
 		Assert.Equal(1, shop.idTorsoType);
 		Assert.True(shop.businessTorso.activeSelf && !shop.defaultTorso.activeSelf);
-		Assert.Equal(400, GameScene.Get<ItemInformation>().coinGold);
+		Assert.Equal(400, Play.Get<ItemInformation>().coinGold);
 		Play.NoErrors();
 	}
 
@@ -97,9 +97,9 @@ public class ShopTests
 	public void UpgradesCostFiftyTimesTheNextLevelAndKeepTheBatteryCharge()
 	{
 		GameScene.Start();
-		UpdateHandler upgrade = GameScene.Get<UpdateHandler>();
-		ItemInformation items = GameScene.Get<ItemInformation>();
-		GameScript game = GameScene.Get<GameScript>();
+		UpdateHandler upgrade = Play.Get<UpdateHandler>();
+		ItemInformation items = Play.Get<ItemInformation>();
+		GameScript game = Play.Get<GameScript>();
 		(game.batteryNow, game.hourlyBonus) = (700f, 5000f);
 		Play.Run("click ButtonBehaviour.ItemUpgrade", "wait 10");
 		float charge = game.batteryNow, countdown = game.hourlyBonus;

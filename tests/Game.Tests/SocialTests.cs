@@ -9,15 +9,15 @@ public class SocialTests
 	public void LoggedOutTheLeaderboardAndShareAskToLogIn()
 	{
 		GameScene.Start();
-		ButtonBehaviour menu = GameScene.Get<ButtonBehaviour>();
-		GS.FBHandler fb = GameScene.Get<GS.FBHandler>();
+		ButtonBehaviour menu = Play.Get<ButtonBehaviour>();
+		GS.FBHandler fb = Play.Get<GS.FBHandler>();
 		Play.Run("click ButtonBehaviour.FBLoginPopup");
 		Assert.True(menu.fbWindow.activeSelf);
 		Play.Run("click ButtonBehaviour.CloseFBPopup");
 		Assert.False(menu.fbWindow.activeSelf);
 		Play.Run("click ButtonBehaviour.LeaderBoardAccess");
 		Assert.True(fb.pleaseLoginWindow.activeSelf);
-		Assert.Equal("Please Login To Facebook to Access Leaderboard or App Sharing", GameScene.Get<LanguangeSetting>().notLoggedIn.text);
+		Assert.Equal("Please Login To Facebook to Access Leaderboard or App Sharing", Play.Get<LanguangeSetting>().notLoggedIn.text);
 		Play.Run("click ButtonBehaviour.ClosePleaseLogin");
 		Assert.False(fb.pleaseLoginWindow.activeSelf);
 		Assert.Equal("MainMenu", menu.menuState);
@@ -37,24 +37,24 @@ public class SocialTests
 		FB.LogInForTest("Tester");
 		PlayerPrefs.SetInt("HighScore", 120);
 		Play.Run("click ButtonBehaviour.RestartGame", "wait 0.1", "click ButtonBehaviour.LeaderBoardAccess");
-		GS.FBHandler fb = GameScene.Get<GS.FBHandler>();
+		GS.FBHandler fb = Play.Get<GS.FBHandler>();
 		Assert.True(fb.leaderboardWindow.activeSelf);
 		Assert.Contains("Tester : 120", fb.leaderboardText.text);
 		Play.Run("key Escape");
 		Assert.False(fb.leaderboardWindow.activeSelf);
 
 		Play.Run("click ButtonBehaviour.ChargeCoin", "click ButtonBehaviour.ShareToFacebook");
-		Assert.Equal(50, GameScene.Get<ItemInformation>().coinGold);
+		Assert.Equal(50, Play.Get<ItemInformation>().coinGold);
 		Assert.Equal(5, PlayerPrefs.GetInt("CounterShare"));
 		Play.Run("click ButtonBehaviour.ShareToFacebook");
-		Assert.Equal(50, GameScene.Get<ItemInformation>().coinGold);
+		Assert.Equal(50, Play.Get<ItemInformation>().coinGold);
 
 		Play.Run("key Escape", "click ButtonBehaviour.StartGame", "wait 4.5");
 		GameScene.Quiet();
 		GameScene.HitObstacle();
 		Play.Run("wait 2", "click LanguangeSetting.SelectEnglish");
 		Assert.Equal(4, fb.counterShare);
-		Assert.Equal("Play for 4 times again", GameScene.Get<LanguangeSetting>().shareCounterTxt.text);
+		Assert.Equal("Play for 4 times again", Play.Get<LanguangeSetting>().shareCounterTxt.text);
 		Play.NoErrors();
 	}
 
@@ -62,7 +62,7 @@ public class SocialTests
 	public void ScreenshotsAreSavedAtOnceOrAfterACountdown()
 	{
 		GameScene.Start();
-		ButtonBehaviour menu = GameScene.Get<ButtonBehaviour>();
+		ButtonBehaviour menu = Play.Get<ButtonBehaviour>();
 		int saved = CaptureAndSave.savedCount;
 		Play.Run("click ButtonBehaviour.TakeScreenShoot");
 		Assert.Equal(saved + 1, CaptureAndSave.savedCount);
@@ -89,7 +89,7 @@ public class SocialTests
 	public void TheLiveCameraSwitchesBetweenThePhonesTwoCameras()
 	{
 		GameScene.Start();
-		ButtonBehaviour menu = GameScene.Get<ButtonBehaviour>();
+		ButtonBehaviour menu = Play.Get<ButtonBehaviour>();
 		Play.Run("click ButtonBehaviour.RealPhoto1");
 		Assert.True(menu.realPhotoInterface.activeSelf);
 		Assert.Equal("front", Assert.Single(WebCamTexture.playing).deviceName);
@@ -114,7 +114,7 @@ public class SocialTests
 		System.Console.SetOut(console);
 		Assert.Equal(3, output.ToString().Split("[open url] https://").Length - 1);
 		Play.Run("click ButtonBehaviour.Cheat");
-		Assert.Equal(999999, GameScene.Get<ItemInformation>().coinGold);
+		Assert.Equal(999999, Play.Get<ItemInformation>().coinGold);
 		Assert.Matches("^[0-9.]+ ms \\([0-9]+ fps\\)$", GUI.lastLabel);
 		Play.Run("click ButtonBehaviour.ExitGame");
 		Assert.True(Engine.QuitRequested);

@@ -7,7 +7,7 @@ public class TutorialTests
 	{
 		GameScene.Start();
 		Play.Run("click ButtonBehaviour.StartGame");
-		return GameScene.Get<Tutorial>();
+		return Play.Get<Tutorial>();
 	}
 
 	static void Next(int times)
@@ -19,7 +19,7 @@ public class TutorialTests
 	public void TheTutorialLeadsFromAFreshSaveToLevelOne()
 	{
 		Tutorial tutorial = StartTutorial();
-		Transform hero = GameScene.Get<MainCharacter>().transform;
+		Transform hero = Play.Get<MainCharacter>().transform;
 		Play.Run("wait 7.2");
 		Assert.True(tutorial.panelWelcome.activeSelf);
 		Assert.Equal(0f, Time.timeScale);
@@ -31,7 +31,7 @@ public class TutorialTests
 		Next(1);
 		Vector3 motorCycle = tutorial.motorCycle.transform.position;
 		Play.Run("hold " + GameScene.At(motorCycle.x, motorCycle.y) + " 1.2");
-		Assert.True(GameScene.Get<GameScript>().focusCollider.GetComponent<FocusScoring>().tutorialMotorCycleHit);
+		Assert.True(Play.Get<GameScript>().focusCollider.GetComponent<FocusScoring>().tutorialMotorCycleHit);
 		Play.Run("wait 4.5");
 		Assert.Equal(16, tutorial.tutorialStep);
 		Next(1);
@@ -44,19 +44,19 @@ public class TutorialTests
 		Assert.Equal(22, tutorial.tutorialStep);
 		Play.Run("wait 9");
 		Assert.Equal(23, tutorial.tutorialStep);
-		Assert.True(GameScene.Get<GameScript>().focusCollider.GetComponent<FocusScoring>().selfieMode);
+		Assert.True(Play.Get<GameScript>().focusCollider.GetComponent<FocusScoring>().selfieMode);
 		Next(1);
 		Play.Run("hold " + GameScene.At(hero.position.x, hero.position.y) + " 1.2");
 		Assert.Equal(26, tutorial.tutorialStep);
 		Assert.Equal("Tutorial Complete", tutorial.txtMotorCycle.text);
 		Play.Run("wait 10");
-		MissionGame mission = GameScene.Get<MissionGame>();
+		MissionGame mission = Play.Get<MissionGame>();
 		Assert.True(mission.bonusWinDialog.activeSelf);
 		Assert.Equal("Congratulations, you have complete the tutorial", mission.upToLevelText.text);
 		Assert.Equal(1, PlayerPrefs.GetInt("MissionLevel"));
 		GameScene.Restart();
-		Assert.Equal("Level 1", GameScene.Get<MissionGame>().missionLvText.text);
-		Assert.Equal("Play a game for 40 Second", GameScene.Get<MissionGame>().mission1.text);
+		Assert.Equal("Level 1", Play.Get<MissionGame>().missionLvText.text);
+		Assert.Equal("Play a game for 40 Second", Play.Get<MissionGame>().mission1.text);
 		Play.NoErrors();
 	}
 
