@@ -51,7 +51,7 @@ public class MinusLifeTrigger : MonoBehaviour {
 
 	void OnTriggerEnter2D(Collider2D col)
 	{
-		if(col.gameObject.tag == "LifeMinTrigger")
+		if(col.gameObject.tag == "LifeMinTrigger" && isHitObject == false)
 		{
 			Invoke ("TriggerWindow", 0.5f);
 			painSound.Play ();

@@ -3442,25 +3442,25 @@ public class MissionGame : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// Called when a run ends. Each slot met during the run (tempstat 1) is banked through its skip
-	/// routine, which may trigger the level-up.
+	/// Called when a run ends. Each slot met during the run (tempstat 1) and not yet banked is banked
+	/// through its skip routine, which may trigger the level-up.
 	/// </summary>
 	public void MissionInfoOnGameOver()
 	{
-		if (tempstat1 == 1)
+		if (tempstat1 == 1 && mstat1 != 1)
 		{
 			SkipButton1();
 			// Saved under "tmp1".."tmp3", which Start reads and Disable resets.
 			PlayerPrefs.SetInt("tmp1",tempstat1);
 		}
 		
-		if (tempstat2 == 1)
+		if (tempstat2 == 1 && mstat2 != 1)
 		{
 			SkipButton2();
 			PlayerPrefs.SetInt("tmp2",tempstat2);
 		}
 		
-		if (tempstat3 == 1)
+		if (tempstat3 == 1 && mstat3 != 1)
 		{
 			SkipButton3();
 			PlayerPrefs.SetInt("tmp3",tempstat3);

@@ -39,6 +39,20 @@ public class GameOverTests
 	}
 
 	[Fact]
+	public void TwoObstaclesMetInOneHitCountOneLoss()
+	{
+		GameScene.Start(1, ("AdsCounter", 0), ("CounterShare", 2));
+		Play.Run("click ButtonBehaviour.StartGame", "wait 4.5");
+		GameScene.Quiet();
+		GameScene.HitObstacle();
+		Play.Run("wait 0.1");
+		GameScene.HitObstacle();
+		Play.Run("wait 2");
+		Assert.Equal((1, 1), (PlayerPrefs.GetInt("AdsCounter"), PlayerPrefs.GetInt("CounterShare")));
+		Play.NoErrors();
+	}
+
+	[Fact]
 	public void PauseStopsTimeAndResumeLetsItRun()
 	{
 		GameScene.StartRun();

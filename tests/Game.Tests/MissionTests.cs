@@ -44,9 +44,10 @@ public class MissionTests
 	}
 
 	[Fact]
-	public void BankingTheLastChallengeLevelsUpAndPaysTheBonus()
+	public void BankingTheLastChallengeLevelsUpOnceAndPaysOneBonus()
 	{
-		GameScene.Start(1, ("m1", 1), ("m3", 1));
+		// Slot 3 was banked at an earlier game over (tmp3 stays 1) and slot 1 was skipped.
+		GameScene.Start(1, ("m1", 1), ("m3", 1), ("tmp3", 1));
 		Play.Run("click ButtonBehaviour.StartGame", "wait 4.5");
 		GameScene.Quiet();
 		MissionGame mission = Play.Get<MissionGame>();
