@@ -44,6 +44,7 @@ public static class Host
 		string[] p = target.Split('.');
 		MonoBehaviour b = Find(p[0]);
 		if (b == null) return "No active " + p[0];
+		if (b.GetType().GetMethods().All(m => m.Name != p[1])) return "No method " + target;
 		int errors = Engine.Errors.Count;
 		Engine.Click(b, p[1], arg == null ? new object[0] : new object[] { arg });
 		Engine.RunFrame();

@@ -262,6 +262,7 @@ public static class Scenes
 		(end.gameStatistic, end.missionWindow, end.shopHandler, end.nonRewardAds) = (statsObj, missionWindow, shopObj, interstitial.gameObject);
 		(language.missionGame, language.itemInformation, language.upgrade, language.fbHandler) = (missionObj, shopObj, upgrade.gameObject, fb.gameObject);
 		(upgrade.shopHandler, upgrade.gameScript, upgrade.failedToPurchase) = (shopObj, gameObj, failedToPurchase);
+		items.failedToPurchase = failedToPurchase;
 		(ads.gameStat, ads.endSession, ads.gameScript, ads.shopHandler, ads.batteryStatwin) = (statsObj, gameOver, gameObj, shopObj, batteryWindow);
 		(fb.leaderboardWindow, fb.shopHandler, fb.buttonBehaviour) = (leaderboard, shopObj, gameObj);
 		(iap.purchaseWindow, iap.shopBeha, iap.admobGameobject) = (purchaseWindow, shopObj, interstitial.gameObject);
@@ -310,6 +311,7 @@ public static class Scenes
 			s.Append("Run: shots " + stats.oneRunShoot + ", coins " + stats.oneRunCoin + ", stages " + stats.stageTravelled + ", game speed " + game.gameSpeed.ToString("0.00")
 				+ ", walkers " + Engine.Objects.Count(g => g.activeInHierarchy && g.GetComponent<MovingNPC>() != null)
 				+ ", character at " + game.mainCharacter.transform.position + "\n");
+		if (WebCamTexture.playing.Count > 0) s.Append("Camera playing: " + WebCamTexture.playing[0].deviceName + "\n");
 		var shown = new SortedSet<string>();
 		foreach (Type t in new[] { typeof(ButtonBehaviour), typeof(GameScript), typeof(MissionGame), typeof(Ads), typeof(FBHandler), typeof(UpdateHandler),
 			typeof(IAPExecutor), typeof(Tutorial), typeof(MinusLifeTrigger), typeof(SpecialCode) })

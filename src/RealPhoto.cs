@@ -11,9 +11,10 @@ public class RealPhoto : MonoBehaviour {
 
     /// <summary>
     /// Starts the camera chosen by cameraCode each time the object becomes active, and OnDisable
-    /// stops it.
+    /// stops it. Each opening starts the switch over, so its first press selects device 0.
     /// </summary>
     void OnEnable() {
+        backCam = false;
         StartRealPhoto();
     }
 
@@ -61,8 +62,8 @@ public class RealPhoto : MonoBehaviour {
             cam1.SetActive(true);
             cam0.SetActive(false);
         }
-        // backCam starts false, so the first press selects device 0 and the next press selects
-        // device 1.
+        // backCam is false on each opening, so the first press selects device 0 and the next press
+        // selects device 1.
         backCam = !backCam;
     }
 }

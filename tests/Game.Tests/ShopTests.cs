@@ -38,11 +38,11 @@ public class ShopTests
 		GameScene.Start();
 		ItemInformation items = Play.Get<ItemInformation>();
 		ShopBehaviour shop = Play.Get<ShopBehaviour>();
-		Play.Run("click ButtonBehaviour.Shop", "click ShopBehaviour.ShopLayerTagLegs", "click ItemInformation.InfomrationRockerLegs", "click ItemInformation.ItemLockedLegs");
+		Play.Run("click ButtonBehaviour.Shop", "click ShopBehaviour.ShopLayerTagLegs", "click ItemInformation.ItemLockedLegs", "click ItemInformation.InfomrationRockerLegs");
 		Assert.Equal("Price : 120", items.price.text);
 		Assert.True(items.buyButton.activeSelf && items.llockRock.activeSelf);
 		Assert.Equal("It's Locked", items.informationAboutItem.text);
-		Play.Run("click ItemInformation.InformationDefaultLegs", "click ItemInformation.ItemUnlockedLegs", "click ShopBehaviour.SelectDefaultLegs");
+		Play.Run("click ItemInformation.ItemUnlockedLegs", "click ItemInformation.InformationDefaultLegs", "click ShopBehaviour.SelectDefaultLegs");
 		Assert.False(items.buyButton.activeSelf);
 		Assert.Equal("Jean with black sport shoes", items.informationAboutItem.text);
 		Assert.Equal(0, shop.idLegsTypeL);
@@ -56,7 +56,7 @@ public class ShopTests
 		ItemInformation items = Play.Get<ItemInformation>();
 		ShopBehaviour shop = Play.Get<ShopBehaviour>();
 		items.coinGold = 119;
-		Play.Run("click ButtonBehaviour.Shop", "click ShopBehaviour.ShopLayerTagLegs", "click ItemInformation.InfomrationRockerLegs", "click ItemInformation.ItemLockedLegs");
+		Play.Run("click ButtonBehaviour.Shop", "click ShopBehaviour.ShopLayerTagLegs", "click ItemInformation.ItemLockedLegs", "click ItemInformation.InfomrationRockerLegs");
 		int worn = shop.idLegsTypeL;
 		Play.Run("click ItemInformation.BuyItem");
 		Assert.True(items.failedToPurchase.activeSelf);
@@ -80,8 +80,9 @@ public class ShopTests
 		GameScene.Start();
 		ItemInformation items = Play.Get<ItemInformation>();
 		items.coinGold = 500;
-		Play.Run("click ButtonBehaviour.Shop", "click ShopBehaviour.ShopLayerTagTorso", "click ItemInformation.InformationBusinessTorso", "click ItemInformation.ItemLockedTorso", "click ItemInformation.BuyItem",
-			"click ItemInformation.InformationDefaultTorso", "click ItemInformation.ItemUnlockedTorso", "click ItemInformation.InformationBusinessTorso", "click ItemInformation.ItemUnlockedTorso");
+		Play.Run("click ButtonBehaviour.Shop", "click ShopBehaviour.ShopLayerTagTorso", "click ItemInformation.ItemLockedTorso", "click ItemInformation.InformationBusinessTorso", "click ItemInformation.BuyItem",
+			"click ItemInformation.ItemUnlockedTorso", "click ItemInformation.InformationDefaultTorso", "click ItemInformation.ItemUnlockedTorso", "click ItemInformation.InformationBusinessTorso",
+			"click ItemInformation.ItemLockedTorso", "click ItemInformation.InformationKingTorso");
 		ShopBehaviour shop = Play.Get<ShopBehaviour>();
 		Assert.Equal(1, shop.idTorsoType);
 		Assert.True(shop.businessTorso.activeSelf && shop.idleLBusinessArm.activeSelf && !shop.idleLArm.activeSelf);
@@ -108,6 +109,8 @@ public class ShopTests
 		Assert.Equal("Increase battery capacity for 50G?", upgrade.confirmationText.text);
 		Play.Run("click UpdateHandler.YesButton");
 		Assert.True(upgrade.failedToPurchase.activeSelf);
+		Play.Run("tap 360 640");
+		Assert.False(upgrade.failedToPurchase.activeSelf);
 		items.coinGold = 50;
 		Play.Run("click UpdateHandler.YesButton");
 		Assert.Equal(0, items.coinGold);

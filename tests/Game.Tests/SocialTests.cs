@@ -95,11 +95,16 @@ public class SocialTests
 		Assert.Equal("front", Assert.Single(WebCamTexture.playing).deviceName);
 		Play.Run("click RealPhoto.SwitchCam");
 		Assert.Equal("back", Assert.Single(WebCamTexture.playing).deviceName);
-		Play.Run("click RealPhoto.SwitchCam");
-		Assert.Equal("front", Assert.Single(WebCamTexture.playing).deviceName);
 		Play.Run("key Escape");
 		Assert.False(menu.realPhotoInterface.activeSelf);
 		Assert.Empty(WebCamTexture.playing);
+		// A reopened view switches as the first did.
+		Play.Run("click ButtonBehaviour.RealPhoto1");
+		Assert.Equal("front", Assert.Single(WebCamTexture.playing).deviceName);
+		Play.Run("click RealPhoto.SwitchCam");
+		Assert.Equal("back", Assert.Single(WebCamTexture.playing).deviceName);
+		Play.Run("click RealPhoto.SwitchCam");
+		Assert.Equal("front", Assert.Single(WebCamTexture.playing).deviceName);
 		Play.NoErrors();
 	}
 
