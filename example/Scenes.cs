@@ -302,9 +302,9 @@ public static class Scenes
 		if (Engine.SceneName != "Game") return;
 		GameScript game = UnityEngine.Object.FindObjectOfType<GameScript>();
 		s.Append("Menu: " + game.GetComponent<ButtonBehaviour>().menuState + (game.gameisStart ? " (playing)" : "") + ", time scale " + Time.timeScale + "\n");
-		s.Append("Coins: " + UnityEngine.Object.FindObjectOfType<ItemInformation>().coinGold + ", score: " + UnityEngine.Object.FindObjectOfType<GameStatistic>().score
-			+ ", battery: " + game.batteryNow.ToString("0.##") + "/" + game.batteryMaxValue + ", mission level: " + UnityEngine.Object.FindObjectOfType<MissionGame>().missionLevel + "\n");
 		GameStatistic stats = UnityEngine.Object.FindObjectOfType<GameStatistic>();
+		s.Append("Coins: " + UnityEngine.Object.FindObjectOfType<ItemInformation>().coinGold + ", score: " + stats.score
+			+ ", battery: " + game.batteryNow.ToString("0.##") + "/" + game.batteryMaxValue + ", mission level: " + UnityEngine.Object.FindObjectOfType<MissionGame>().missionLevel + "\n");
 		Tutorial tutorial = UnityEngine.Object.FindObjectOfType<Tutorial>();
 		if (tutorial != null) s.Append("Tutorial step " + tutorial.tutorialStep + "\n");
 		if (game.gameisStart)
