@@ -154,10 +154,9 @@ public class MainCharacter : MonoBehaviour {
 				Invoke ("Shoot", njepretTime);
 			}
 			
-			if (Input.GetMouseButton (0) && allowToCharge && tutorialMoveCur == false) 
+			if (Input.GetMouseButtonDown (0) && allowToCharge && tutorialMoveCur == false) 
 			{
-				// Runs every frame while the button is held, and each call adds another repeating
-				// charge invoke.
+				// One repeating charge invoke a press, stopped by the shot or the release.
 				InvokeRepeating ("ChargingCameraShoot", njepretTime / 10, njepretTime / 10);
 			}
 
@@ -371,9 +370,8 @@ public class MainCharacter : MonoBehaviour {
 
 	void ChargingCameraShoot()
 	{
-		// Scaled by deltaTime, so the charge rate follows frame time rather than the number of
-		// invoke calls.
-		flashSliderIndicator.GetComponent<GameScript>().flashSliderVal += 0.3f * Time.deltaTime;
+		// Called every njepretTime / 10, so ten calls fill the bar as the shot fires.
+		flashSliderIndicator.GetComponent<GameScript>().flashSliderVal += 0.1f;
 	}
 
 	void VanishingCollider()

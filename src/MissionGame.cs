@@ -2350,8 +2350,8 @@ public class MissionGame : MonoBehaviour {
 			{
 				mission2.text = m2_shoot180TimesInTotal_string + " (" + gameStatistic.GetComponent<GameStatistic>().accumulativeShoot + "/180)";
 				missionGplay2.text = m2_shoot180TimesInTotal_string + " (" + gameStatistic.GetComponent<GameStatistic>().accumulativeShoot + "/180)";
-				// Unlike the other slots, this branch does not set a color, so it keeps whatever
-				// color the label had last.
+				missionGplay2.color = new Color(255, 255, 255);
+				
 				clear2.SetActive (false);
 				skip2.SetActive (true);
 				mainChara.GetComponent<MainCharacter>().accumulateMissionShoot = true;
@@ -2740,18 +2740,18 @@ public class MissionGame : MonoBehaviour {
 			}
 			
 			//mission3
-			if (m3_play170SecondNotPickBonus == mstat3)
+			if (m3_doNotTakePic120Second == mstat3)
 			{
-				mission3.text = m3_play170SecondNotPickBonus_string;
-				missionGplay3.text = m3_play170SecondNotPickBonus_string;
+				mission3.text = m3_doNotTakePic120Second_string;
+				missionGplay3.text = m3_doNotTakePic120Second_string;
 				missionGplay3.color = new Color(255, 255, 255);
 				
 				clear3.SetActive (false);
 				skip3.SetActive (true);
-				if (gameStatistic.GetComponent<GameStatistic>().timePlayed >= 170 &&
-				    gameStatistic.GetComponent<GameStatistic>().bonusPickedUp  < 1)
+				if (gameStatistic.GetComponent<GameStatistic>().timePlayed >= 120 &&
+				    gameStatistic.GetComponent<GameStatistic>().oneRunShoot < 1)
 				{
-					missionClearedString = m3_play170SecondNotPickBonus_string;
+					missionClearedString = m3_doNotTakePic120Second_string;
 
 					tempstat3 = 1;
 					mstat3 = 2;					
@@ -2760,8 +2760,8 @@ public class MissionGame : MonoBehaviour {
 			}
 			else
 			{
-				mission3.text = m3_play170SecondNotPickBonus_string;
-				missionGplay3.text = m3_play170SecondNotPickBonus_string + " (CLEAR)";
+				mission3.text = m3_doNotTakePic120Second_string;
+				missionGplay3.text = m3_doNotTakePic120Second_string + " (CLEAR)";
 				missionGplay3.color = new Color(255,0,0);
 				
 				clear3.SetActive (true);

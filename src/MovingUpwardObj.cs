@@ -6,11 +6,12 @@ using UnityEngine;
 /// </summary>
 public class MovingUpwardObj : MonoBehaviour {
     GameObject gameScript;
-    float screen = Screen.width;
+    float screen;
     bool once = true;
 
     void Start() {
         gameScript = GameObject.Find("GameScript");
+        screen = Screen.width;
     }
 
     void Update() {

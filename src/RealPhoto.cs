@@ -24,12 +24,12 @@ public class RealPhoto : MonoBehaviour {
 
     /// <summary>
     /// cameraCode 1 uses device index 1 and shows it in rawimage1; any other value uses index 0 and
-    /// rawimage0. A device with a single camera makes index 1 throw.
+    /// rawimage0. A device with a single camera uses index 0 for both.
     /// </summary>
     void StartRealPhoto() {
         if(cameraCode == 1) {
             devices = WebCamTexture.devices;
-            webcamTexture = new WebCamTexture(devices[1].name);
+            webcamTexture = new WebCamTexture(devices[Mathf.Min(1, devices.Length - 1)].name);
             rawimage1.texture = webcamTexture;
             webcamTexture.Play();
         }

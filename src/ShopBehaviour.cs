@@ -175,8 +175,8 @@ public class ShopBehaviour : MonoBehaviour
 
 	/// <summary>
 	/// Tab index from 0 to 3, in the order head, torso, legs, camera, matching the order of
-	/// shopLayer built in Start. Nothing here bounds it, so callers must keep it in that range
-	/// before UpdatingFrame indexes shopLayer with it.
+	/// shopLayer built in Start. Callers keep it in that range before UpdatingFrame indexes
+	/// shopLayer with it.
 	/// </summary>
 	public int idShopLayer; // 인덱스
 
@@ -1024,19 +1024,18 @@ public class ShopBehaviour : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Steps the tab without a bound check. Stepping past 3 or below 0 makes UpdatingFrame index
-	/// outside shopLayer.
+	/// Steps the tab, staying on the last or the first, so UpdatingFrame indexes within shopLayer.
 	/// </summary>
 	public void NextShopLayer()
 	{
-		idShopLayer += 1;
+		idShopLayer = Mathf.Clamp(idShopLayer + 1, 0, shopLayer.Length - 1);
 		UpdatingFrame();
 		clickSound.Play();
 	}
 
 	public void PreviousShopLayer()
 	{
-		idShopLayer -= 1;
+		idShopLayer = Mathf.Clamp(idShopLayer - 1, 0, shopLayer.Length - 1);
 		UpdatingFrame();
 		clickSound.Play();
 	}

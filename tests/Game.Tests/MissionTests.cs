@@ -131,6 +131,13 @@ public class MissionTests
 		Play.Get<GameStatistic>().score = 350;
 		Play.Run("wait 0.1");
 		Assert.Equal(2, Play.Get<MissionGame>().mstat2);
+
+		// Level 25's third challenge is two minutes without a picture.
+		GameScene.Start(25);
+		(Play.Get<GameStatistic>().timePlayed, Play.Get<GameStatistic>().bonusPickedUp) = (120, 1);
+		Play.Run("wait 0.1");
+		Assert.Equal("Play without taking picture for 2 minutes", Play.Get<MissionGame>().mission3.text.Replace(" (CLEAR)", ""));
+		Assert.Equal(2, Play.Get<MissionGame>().mstat3);
 	}
 
 	[Fact]

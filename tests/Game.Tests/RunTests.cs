@@ -48,6 +48,10 @@ public class RunTests
 		Assert.Equal(-2f, hero.centerFocus.transform.position.x, 2);
 		Play.Run("wait 0.25");
 		Assert.False(Play.Get<GameScript>().focusCollider.activeSelf);
+		// The flash bar fills evenly while a press is held.
+		Input.Press(360f, 640f);
+		Engine.RunSeconds(0.35f);
+		Assert.Equal(0.3f, Play.Get<GameScript>().flashSliderVal, 2);
 		Play.NoErrors();
 	}
 

@@ -21,6 +21,8 @@ public class ShopTests
 		Play.Run("click ShopBehaviour.ShopLayerTagCamera");
 		Assert.Equal("1/1", shop.displaySubShopPage.text);
 		Assert.True(shop.subCamera1.activeSelf && !shop.subCamera2.activeSelf && !shop.subCamera3.activeSelf);
+		Play.Run("click ShopBehaviour.NextShopLayer");
+		Assert.True(shop.cameraLayer.activeSelf);
 		Play.Run("click ShopBehaviour.ShopLayerTagTorso", "key Escape", "wait 0.6");
 		Assert.False(menu.shopScreen.activeSelf);
 
