@@ -103,7 +103,7 @@ public static class GameScene
 	/// <summary>A copy of one of the stages' NPC templates, placed in the world.</summary>
 	public static GameObject Spawn(string template, float x, float y)
 	{
-		EnemyInstantiate stage = Object.FindObjectOfType<StageGenerator>().road.GetComponent<EnemyInstantiate>();
+		EnemyInstantiate stage = Play.Get<StageGenerator>().road.GetComponent<EnemyInstantiate>();
 		var prefab = (GameObject)typeof(EnemyInstantiate).GetField(template).GetValue(stage);
 		return Object.Instantiate(prefab, new Vector2(x, y), Quaternion.identity);
 	}
