@@ -1210,7 +1210,7 @@ public class ItemInformation : MonoBehaviour
 			// The category comes from ShopBehaviour.idShopLayer, so a purchase always applies to
 			// the category currently on screen. The selection left over in another category is
 			// ignored.
-			switch ((int) gameObject.GetComponent<ShopBehaviour> ().idShopLayer) {
+			switch (gameObject.GetComponent<ShopBehaviour> ().idShopLayer) {
 			case 0:
 				switch (idHeadSelected) {
 				// Default items are free, so no coin check or ShopBehaviour change is made for
@@ -2318,9 +2318,9 @@ public class ItemInformation : MonoBehaviour
 				clockSmartphone.SetActive (false);
 			}
 
-		// The integer cast of idShopLayer picks the category being shown: 0 is head, 1 is torso, 2
+		// idShopLayer picks the category being shown: 0 is head, 1 is torso, 2
 		// is legs and 3 is camera. Only that category's text and buy button are updated.
-		switch ((int) gameObject.GetComponent<ShopBehaviour> ().idShopLayer) {
+		switch (gameObject.GetComponent<ShopBehaviour> ().idShopLayer) {
 		case 0:
 			switch (idHeadSelected) {
 			// Id 0 means nothing is picked yet. It clears the price, prompts for a selection and

@@ -28,7 +28,7 @@ public class UpdateHandler : MonoBehaviour {
 	int widePrice;
 	int telePrice;
 	/// <summary>
-	/// The Confirm methods check against a literal 5, so keep that in step with this value.
+	/// The highest upgrade level.
 	/// </summary>
 	int maxVal = 5;
 	public GameObject gameScript;
@@ -94,7 +94,7 @@ public class UpdateHandler : MonoBehaviour {
 	public void ConfirmBattery(){
 		clickSound.Play ();
 		// The prompt is skipped at level 5, so a maxed upgrade cannot be bought again.
-		if (batVal < 5) {
+		if (batVal < maxVal) {
 			promptType = 0;
 			promptWin.SetActive (true);
 			switch (batVal) {
@@ -125,7 +125,7 @@ public class UpdateHandler : MonoBehaviour {
 	}
 	public void ConfirmWide(){
 		clickSound.Play ();
-		if (wideVal < 5) {
+		if (wideVal < maxVal) {
 			promptType = 1;
 			promptWin.SetActive (true);
 			switch (wideVal) {
@@ -154,7 +154,7 @@ public class UpdateHandler : MonoBehaviour {
 	}
 	public void ConfirmTele(){
 		clickSound.Play ();
-		if (teleVal < 5) {
+		if (teleVal < maxVal) {
 			promptType = 2;
 			promptWin.SetActive (true);
 			switch (teleVal) {
