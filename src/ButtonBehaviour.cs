@@ -58,9 +58,9 @@ public class ButtonBehaviour : MonoBehaviour
 	public GameObject realPhotoButton;
 	
 	/// <summary>
-	/// Camera target x while the start zoom runs; reused as the target y once x reaches 0.
+	/// Camera target y while the start zoom runs; lowered to 0.1 once x reaches 0.
 	/// </summary>
-	float xCoordinatonCamera = 7.61f;
+	float yCoordinateCamera = 7.61f;
     float testSecond;
 	
     public string menuState;
@@ -208,7 +208,7 @@ public class ButtonBehaviour : MonoBehaviour
             // The zoom grows by 0.1 per frame until clamped at 8, so its speed depends on frame
             // rate.
             mainCamera.GetComponent<Camera>().orthographicSize += 0.1f;
-            mainCamera.transform.position = Vector3.MoveTowards(mainCamera.transform.position, new Vector3(0f, xCoordinatonCamera, -10f), 10f * Time.deltaTime);
+            mainCamera.transform.position = Vector3.MoveTowards(mainCamera.transform.position, new Vector3(0f, yCoordinateCamera, -10f), 10f * Time.deltaTime);
             if (mainCamera.GetComponent<Camera>().orthographicSize > 8)
             {
                 mainCamera.GetComponent<Camera>().orthographicSize = 8;
@@ -219,7 +219,7 @@ public class ButtonBehaviour : MonoBehaviour
             {
                 // After x reaches 0 the target becomes (0, 0.1), so the camera then moves down to
                 // y 0.1.
-                xCoordinatonCamera = 0.1f;
+                yCoordinateCamera = 0.1f;
             }
 
             // Gameplay starts only when the camera reaches y 0.1, and this block then runs every

@@ -584,9 +584,9 @@ public class GameScript : MonoBehaviour
         }
     }
     float reducetime = 0.01f;
-    private void OnApplicationPause(bool focusStat)
+    private void OnApplicationPause(bool pauseStatus)
     {
-        if (focusStat == true)
+        if (pauseStatus == true)
         {
             leftTime = System.DateTime.Now;
             triggerFirstOpenApp = 1;

@@ -101,9 +101,9 @@ public class LanguangeSetting : MonoBehaviour {
 	public Text specialTitle;
 
 	/// <summary>
-	/// Tracks which language the P key toggles to next, starting from English on the first press.
+	/// Whether the P key last switched to Indonesian; the first press switches to Indonesian.
 	/// </summary>
-	bool test = false;
+	bool pKeyIndo = false;
 
 	void Start () 
 	{
@@ -118,9 +118,9 @@ public class LanguangeSetting : MonoBehaviour {
 		// The P key flips between the two languages without saving the choice to PlayerPrefs.
 		if(Input.GetKeyDown(KeyCode.P))
 		{
-			test = !test;
+			pKeyIndo = !pKeyIndo;
 
-			if(test == true)
+			if(pKeyIndo == true)
 			{
 				languangeID = 1;
 			}
